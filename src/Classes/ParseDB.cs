@@ -1,0 +1,13 @@
+using HPT.DBCParser.LDF.Model;
+
+namespace CANLink_Jaldetia.Classes
+{
+    /// <summary>
+    /// Has only an empty constructor.
+    /// </summary>
+    public class ParseDB
+    {
+        public ParseDB()
+        { }
+    }
+}
