@@ -1,9 +1,6 @@
 using CANLink_Data;
 using CANLink_Jaldetia.ConfigDialogs;
-using CANLink_Jaldetia.ConfigDialogs.Controls;
-using CANLink_Jaldetia.Data;
 using CANLink_Jaldetia.Properties;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -16,12 +13,8 @@ using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.TileNavPane;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ALVIRIO.DataControl;
-using Replay;
-using Replay.Classes;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -138,7 +131,7 @@ namespace CANLink_Jaldetia
             else
                 document.Control.Visible = false;
 
-            this.myEvents.Fire_Document_Minimized(document, true);
+            myEvents.Fire_Document_Minimized(document, true);
         }
 
         internal void Do_Document_Restore(Document document)
@@ -153,7 +146,7 @@ namespace CANLink_Jaldetia
             else
                 document.Control.Visible = true;
 
-            this.myEvents.Fire_Document_Minimized(document, false);
+            myEvents.Fire_Document_Minimized(document, false);
         }
 
         internal void Do_Document_Maximize(Document document)
@@ -187,8 +180,8 @@ namespace CANLink_Jaldetia
         {
             Document document = e.Document as Document;
 
-            this.myEvents.Fire_Remove_Document_Icon(document);
-            this.myEvents.Fire_Remove_Document_Node(document);
+            myEvents.Fire_Remove_Document_Icon(document);
+            myEvents.Fire_Remove_Document_Node(document);
 
             // Once the last document is gone, both the selected-page field and the ribbon go back
             // to Home. Without this the ribbon would keep a page for a window that no longer
@@ -273,7 +266,7 @@ namespace CANLink_Jaldetia
             selectedPage = (fRibbonPage != null) ? fRibbonPage : this.rpHome;
             this.ribbonControl1.SelectedPage = selectedPage;
 
-            this.myEvents.Fire_Change_Document_Node(document, true);
+            myEvents.Fire_Change_Document_Node(document, true);
         }
 
         void widgetView1_Floating(object sender, DevExpress.XtraBars.Docking2010.Views.DocumentEventArgs e)
@@ -562,11 +555,11 @@ namespace CANLink_Jaldetia
         {
             using (dlgHwSetting myForm = new dlgHwSetting())
             {
-                this.myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), "Hw Setting Button Clicked");
+                myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), "Hw Setting Button Clicked");
 
                 myForm.ShowDialog(this);
 
-                this.myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), "Hw Setting Complete");
+                myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), "Hw Setting Complete");
             }
         }
 

@@ -1,8 +1,5 @@
 using CANLink_Jaldetia.Classes;
-using CANLink_Jaldetia.WidgetView;
-using CANLink_Jaldetia.WidgetView.Controls;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
@@ -792,7 +789,7 @@ namespace CANLink_Jaldetia
             string saveFilePath = this.xtraSaveFileDialog3.FileName;
 
             //파일 확장자 logging check
-            string pattern = @"^(.*\\)([^\\]+)\.([^\.]+)$";
+            string pattern = @"^(.*[\\/])([^\\/]+)\.([^\.]+)$";
             Match match = Regex.Match(saveFilePath, pattern);
 
             if (match.Success)
@@ -809,14 +806,13 @@ namespace CANLink_Jaldetia
                     ret = FileDataParser.ExportLogFile(FileDataParser.FileFormat.BLF, saveFilePath);
                 }
 
-                //context platform에서 import, return flag 변경
                 if(ret == true)
                 {
-                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Failed to export file");
+                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Success to export file");
                 }
                 else
                 {
-                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Success to export file");
+                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Failed to export file");
                 }
             }
             else
@@ -840,7 +836,7 @@ namespace CANLink_Jaldetia
             string saveFilePath = this.xtraOpenFileDialog2.FileName;
 
             //파일 확장자 logging check
-            string pattern = @"^(.*\\)([^\\]+)\.([^\.]+)$";
+            string pattern = @"^(.*[\\/])([^\\/]+)\.([^\.]+)$";
             Match match = Regex.Match(saveFilePath, pattern);
 
             if (match.Success)
@@ -856,14 +852,14 @@ namespace CANLink_Jaldetia
                     buffer = FileDataParser.ImportLoggingFile(FileDataParser.FileFormat.BLF, saveFilePath);
                 }
 
-                //context platform에서 import, return flag 변경
                 if (buffer != null)
                 {
-                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Failed to import file");
+                    CoreController.Instance.DataControl.MainBuffer = buffer;
+                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Success to import file");
                 }
                 else
                 {
-                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Success to import file");
+                    myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), @"Failed to import file");
                 }
             }
             else

@@ -71,3 +71,42 @@ namespace CANLink_Jaldetia
     internal delegate void StartBackgroundWorkerEventHandler();
     internal delegate void StopBackgroundWorkerEventHandler();
 }
+
+namespace CANLink_Jaldetia
+{
+    /// <summary>
+    /// The owner window: opens frm1 and shows itself again when frm1 is closed by the user.
+    /// </summary>
+    public partial class frmMDI : DevExpress.XtraEditors.XtraForm
+    {
+        public frmMDI()
+        {
+            InitializeComponent();
+        }
+
+        private void frmMDI_Shown(object sender, System.EventArgs e)
+        {
+            OpenMainForm();
+        }
+
+        private void btnOpen_Click(object sender, System.EventArgs e)
+        {
+            OpenMainForm();
+        }
+
+        private void OpenMainForm()
+        {
+            frm1 mainForm = frm1.Instance();
+            mainForm.Owner = this;
+            this.Hide();
+            mainForm.Show();
+            mainForm.Activate();
+        }
+
+        private void frmMDI_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            // frm1 only hides itself on a user close until this is set.
+            myCurrents.ForceApplicationExit = true;
+        }
+    }
+}

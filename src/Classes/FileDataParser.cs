@@ -1,10 +1,7 @@
-using HPT.ASC.Config;
-using HPT.BLF.Config;
 using HPT.DataControl;
 using HPT.DataControl.Buffer;
 using HPT.DataControl.Models;
 using HPT.BLF;
-using HPT.BLF.Info;
 using HPT.BLF.Models;
 using System;
 using System.Collections.Concurrent;
@@ -94,12 +91,12 @@ namespace CANLink_Jaldetia.Classes
 
             // Storing must come before compressing, because compression works on the stored binary
             // data.
+            this.BlfCtrl.FilePath = FilePath;
             this.BlfCtrl.StoreBinaryData();
 
             this.BlfCtrl.CompressFile();
 
-            // FilePath is never handed to the BLF control here, so this check only tells whether a
-            // file exists at that path, which may be left over from before.
+            // An old file at the same path still makes this true.
             if (System.IO.File.Exists(FilePath))
                 return true;
             else
@@ -177,7 +174,7 @@ namespace CANLink_Jaldetia.Classes
                     var canFDErrorframe = (CanFdErrorFrame)eventData;
                     blfData = new HPT.BLF.Models.CanFdErrorFrame64()
                     {
-                        Channel = (ushort)canFDErrorframe.Channel,
+                        Channel = canFDErrorframe.Channel,
                         Dlc = canFDErrorframe.DLC,
                         Ecc = (byte)canFDErrorframe.ECC,
                         Flags = (ushort)canFDErrorframe.Flags,
@@ -313,7 +310,7 @@ namespace CANLink_Jaldetia.Classes
 
             this.AscCtrl.WriteASCFile(FilePath);
 
-            // Unlike the BLF path, the path is passed to the writer here, but an old file at the
+            // The path is passed to the writer here, but an old file at the
             // same path still makes this true.
             if (System.IO.File.Exists(FilePath))
                 return true;

@@ -1,5 +1,3 @@
-using HPT.DBCParser.LDF.Model;
-
 namespace CANLink_Jaldetia.Classes
 {
     /// <summary>

@@ -1,13 +1,5 @@
-using HPT.BLF.Data;
-using HPT.BLF.Models;
 using HPT.CAN;
-using HPT.CommonUtils;
-using HPT.Configs;
-using HPT.DBCParser.DBC.Model;
-using HPT.DBCParser.LDF.Model;
 using HPT.DataControl;
-using HPT.DataControl.Buffer;
-using HPT.DataControl.Models;
 using HPT.Enums;
 using HPT.HpApi;
 using System;
@@ -23,7 +15,8 @@ namespace CANLink_Jaldetia.Classes
     {
         public ParseData()
         {
-
+            HpDevice.Instance.HpEventReceived += ParseHpEvent;
+            HpDevice.Instance.RealTimeDataReceived += ParseRealTimeData;
         }
 
         /// <summary>
@@ -39,7 +32,7 @@ namespace CANLink_Jaldetia.Classes
 
                     // Plain CAN frames are sent with CAN mode and BRS and ESI false; the CAN FD
                     // branch passes the frame's own BRS and ESI.
-                    myEvents.Fire_Receive_Can_Message(socketNumber: 0, canData.TimeStamp,
+                    myEvents.Fire_Receive_Can_Message(nTraceIdx: 0, canData.TimeStamp,
                         canData.Channel, canData.MsgId,
                         canData.Tag, canData.FrameType, canData.DLC, canData.Data,
                         0, CANDBTypeDefinition.DBType.DBC, null, HWVariable_const.DEF_CANMODE_CAN, false, false, canData.ErrorFrameType);
@@ -47,7 +40,7 @@ namespace CANLink_Jaldetia.Classes
                 case HPT.Enums.RawData.MessageType.CANFD_MESSAGE:
                     var canFDData = (CANFDMessageData)RawMessage;
 
-                    myEvents.Fire_Receive_Can_Message(socketNumber: 0, canFDData.TimeStamp,
+                    myEvents.Fire_Receive_Can_Message(nTraceIdx: 0, canFDData.TimeStamp,
                         canFDData.Channel, canFDData.MsgId,
                         canFDData.Tag, canFDData.FrameType, canFDData.DLC, canFDData.Data,
                         0, CANDBTypeDefinition.DBType.DBC, null, HWVariable_const.DEF_CANMODE_CANFD, canFDData.BRS, canFDData.ESI, canFDData.ErrorFrameType);
@@ -68,7 +61,7 @@ namespace CANLink_Jaldetia.Classes
                     // Flag bit 0x40 selects the value passed in the RTR slot: 1 when the bit is
                     // set, 10 when it is clear.
                     var rtr = (byte)(((hpEvent.tagData.msg.flags & 0x40) > 0) ? 1 : 10);
-                    myEvents.Fire_Receive_Can_Message(socketNumber: 0, hpEvent.timeStamp,
+                    myEvents.Fire_Receive_Can_Message(nTraceIdx: 0, hpEvent.timeStamp,
                     hpEvent.chanIndex, msgData.id, rtr, msgData.flags,
                     msgData.dlc, msgData.data, 0, CANDBTypeDefinition.DBType.DBC, null,
                    HWVariable_const.DEF_CANMODE_CAN, false, false, 0);

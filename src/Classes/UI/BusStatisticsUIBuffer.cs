@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using HPT.DataControl;
 
 namespace CANLink_Jaldetia.Classes.UI
 {

@@ -1,5 +1,5 @@
 using CANLink_Data.UI.Models;
-using DataControl.Buffer;
+using HPT.DataControl.Buffer;
 using HPT.DataControl.Models;
 using HPT.DBCParser.Parsers;
 using System.Collections.Generic;

@@ -1,0 +1,16 @@
+using DevExpress.XtraEditors;
+
+namespace CANLink_Jaldetia
+{
+    /// <summary>
+    /// Shows the last log lines kept by the program's QuePushLog.
+    /// </summary>
+    public partial class MsgChkDlg : XtraForm
+    {
+        public MsgChkDlg()
+        {
+            InitializeComponent();
+            this.dataGridView1.DataSource = Program.quePushLog?.LogMsg;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+namespace CANLink_Jaldetia
+{
+    static class Program
+    {
+        /// <summary>
+        /// The one log queue; MsgChkDlg shows its last lines.
+        /// </summary>
+        public static QuePushLog quePushLog;
+
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            Splash.ShowSplash();
+            quePushLog = new QuePushLog();
+
+            Application.Run(new frmMDI());
+        }
+    }
+}

@@ -1,0 +1,270 @@
+// Stand-in for DevExpress: editor base controls, file dialogs, tile items and repository items.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraUserControl : UserControl
+    {
+    }
+
+    public class FormIconOptions
+    {
+        public Icon Icon { get; set; }
+    }
+
+    public class XtraForm : Form
+    {
+        public XtraForm()
+        {
+            IconOptions = new FormIconOptions();
+        }
+
+        public FormIconOptions IconOptions { get; }
+    }
+
+    public class XtraOpenFileDialog : Component
+    {
+        private readonly OpenFileDialog dialog = new OpenFileDialog();
+
+        public XtraOpenFileDialog()
+        {
+        }
+
+        public XtraOpenFileDialog(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public string DefaultExt
+        {
+            get { return dialog.DefaultExt; }
+            set { dialog.DefaultExt = value; }
+        }
+
+        public string FileName
+        {
+            get { return dialog.FileName; }
+            set { dialog.FileName = value; }
+        }
+
+        public string Filter
+        {
+            get { return dialog.Filter; }
+            set { dialog.Filter = value; }
+        }
+
+        public string Title
+        {
+            get { return dialog.Title; }
+            set { dialog.Title = value; }
+        }
+
+        public DialogResult ShowDialog()
+        {
+            return dialog.ShowDialog();
+        }
+    }
+
+    public class XtraSaveFileDialog : Component
+    {
+        private readonly SaveFileDialog dialog = new SaveFileDialog();
+
+        public XtraSaveFileDialog()
+        {
+        }
+
+        public XtraSaveFileDialog(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public bool AllowDragDrop { get; set; }
+
+        public string DefaultExt
+        {
+            get { return dialog.DefaultExt; }
+            set { dialog.DefaultExt = value; }
+        }
+
+        public string FileName
+        {
+            get { return dialog.FileName; }
+            set { dialog.FileName = value; }
+        }
+
+        public string Filter
+        {
+            get { return dialog.Filter; }
+            set { dialog.Filter = value; }
+        }
+
+        public bool RestoreDirectory
+        {
+            get { return dialog.RestoreDirectory; }
+            set { dialog.RestoreDirectory = value; }
+        }
+
+        public string Title
+        {
+            get { return dialog.Title; }
+            set { dialog.Title = value; }
+        }
+
+        public DialogResult ShowDialog()
+        {
+            return dialog.ShowDialog();
+        }
+    }
+
+    public enum TileControlScrollMode
+    {
+        Default,
+        ScrollButtons
+    }
+
+    public delegate void TileItemClickEventHandler(object sender, TileItemEventArgs e);
+
+    public class TileItemEventArgs : EventArgs
+    {
+        public TileItemEventArgs(TileItem item)
+        {
+            Item = item;
+        }
+
+        public TileItem Item { get; }
+    }
+
+    public class TileItemElementImageOptions
+    {
+        public int ImageIndex { get; set; } = -1;
+    }
+
+    public class TileItemElement
+    {
+        public TileItemElementImageOptions ImageOptions { get; } = new TileItemElementImageOptions();
+    }
+
+    public class TileItem : Component
+    {
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        public ItemCollection<TileItemElement> Elements { get; } = new ItemCollection<TileItemElement>();
+
+        public event TileItemClickEventHandler ItemClick;
+
+        internal void OnItemClick()
+        {
+            ItemClick?.Invoke(this, new TileItemEventArgs(this));
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines
+    {
+        Combo
+    }
+
+    public enum TextEditStyles
+    {
+        Standard,
+        DisableTextEditor
+    }
+
+    public enum BorderStyles
+    {
+        Default,
+        Style3D
+    }
+
+    public class EditorButton
+    {
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public ButtonPredefines Kind { get; }
+    }
+
+    public class ImageComboBoxItem
+    {
+        public ImageComboBoxItem(string description, object value, int imageIndex)
+        {
+            Description = description;
+            Value = value;
+            ImageIndex = imageIndex;
+        }
+
+        public string Description { get; }
+        public object Value { get; }
+        public int ImageIndex { get; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class MaskSettings
+    {
+        private readonly System.Collections.Generic.Dictionary<string, object> settings = new System.Collections.Generic.Dictionary<string, object>();
+
+        public void Set(string name, object value)
+        {
+            settings[name] = value;
+        }
+    }
+
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+        public bool AllowFocused { get; set; } = true;
+        public bool AutoHeight { get; set; } = true;
+        public bool ReadOnly { get; set; }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItem
+    {
+        public ItemCollection<EditorButton> Buttons { get; } = new ItemCollection<EditorButton>();
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        public ItemCollection<object> Items { get; } = new ItemCollection<object>();
+        public TextEditStyles TextEditStyle { get; set; }
+    }
+
+    public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
+    {
+        public ItemCollection<ImageComboBoxItem> Items { get; } = new ItemCollection<ImageComboBoxItem>();
+        public object SmallImages { get; set; }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public string NullText { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public MaskSettings MaskSettings { get; } = new MaskSettings();
+    }
+
+    public class RepositoryItemMarqueeProgressBar : RepositoryItem
+    {
+        public bool Stopped { get; set; }
+    }
+}
