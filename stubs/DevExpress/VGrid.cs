@@ -31,6 +31,7 @@ namespace DevExpress.XtraVerticalGrid
             grid.ReadOnly = true;
             grid.RowHeadersVisible = false;
             grid.ColumnHeadersVisible = false;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             Controls.Add(grid);
             Rows = new VGridRows(this, null);
         }

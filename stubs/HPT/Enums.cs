@@ -28,7 +28,7 @@ namespace HPT.CAN
 
     public static class HWVariable_const
     {
-        public const int DEF_CANMODE_CAN = 0;
-        public const int DEF_CANMODE_CANFD = 1;
+        public const int DEF_CANMODE_CAN = 1;
+        public const int DEF_CANMODE_CANFD = 2;
     }
 }
