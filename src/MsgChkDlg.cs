@@ -11,6 +11,8 @@ namespace CANLink_Jaldetia
         {
             InitializeComponent();
             this.dataGridView1.DataSource = Program.quePushLog?.LogMsg;
+            // A closed dialog must not stay bound to the log, which goes on changing.
+            this.FormClosed += (s, e) => this.dataGridView1.DataSource = null;
         }
     }
 }

@@ -38,6 +38,12 @@ namespace CANLink_Jaldetia
             myEvents.event_generator_start += Generator_Start;
             myEvents.event_generator_stop += Generator_Stop;
             this.Disposed += canGenerator_Disposed;
+
+            // A generator opened while communication runs sends from the start.
+            if (frm1.Timer_Check)
+            {
+                this.timer1.Start();
+            }
         }
 
         private void Add_Message(string messageName, int chidx, uint id, List<GeneratorSignalModel> generatorSignalList)

@@ -439,6 +439,9 @@ namespace CANLink_Jaldetia
                     data = new object[] { "Record 1", "", "", "", 4, "Analysis" };
                     break;
                 case "busStatistics":
+                    // The check item shows and hides an open one (barButtonItems1_DownChanged).
+                    if (this.dashboardWidgets1.FindAllDocuments().Any(d => d.ControlName == controlName))
+                        return;
                     data = new object[] { "Bus Statistics", "", "", "", 5, "Analysis" };
                     break;
                 default:
@@ -789,7 +792,7 @@ namespace CANLink_Jaldetia
             string saveFilePath = this.xtraSaveFileDialog3.FileName;
 
             //파일 확장자 logging check
-            string pattern = @"^(.*[\\/])([^\\/]+)\.([^\.]+)$";
+            string pattern = @"^(.*[\\/])([^\\/]+)\.([^\\/\.]+)$";
             Match match = Regex.Match(saveFilePath, pattern);
 
             if (match.Success)
@@ -836,7 +839,7 @@ namespace CANLink_Jaldetia
             string saveFilePath = this.xtraOpenFileDialog2.FileName;
 
             //파일 확장자 logging check
-            string pattern = @"^(.*[\\/])([^\\/]+)\.([^\.]+)$";
+            string pattern = @"^(.*[\\/])([^\\/]+)\.([^\\/\.]+)$";
             Match match = Regex.Match(saveFilePath, pattern);
 
             if (match.Success)

@@ -91,7 +91,8 @@ namespace CANLink_Jaldetia.Tests
             return dialog =>
             {
                 var controls = AllControls(dialog).ToList();
-                controls.OfType<ComboBox>().Last().Text = path;
+                // The name box is the one editable combo box; the folder box (DirComboBox) is a list.
+                controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 controls.OfType<Button>().First(b => b.Text.Contains("Open") || b.Text.Contains("Save")).PerformClick();
             };
         }

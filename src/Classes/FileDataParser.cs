@@ -141,6 +141,7 @@ namespace CANLink_Jaldetia.Classes
                         Position = 0,
                         Dlc = errorFrame.DLC,
                         Id = errorFrame.MsgId,
+                        Data = errorFrame.Data,
                         ObjectFlags = 1u,
                         ClientIndex = 0,
                         ObjectVersion = 0,
@@ -239,7 +240,8 @@ namespace CANLink_Jaldetia.Classes
                         MsgId = msgframe.Id,
                         DLC = msgframe.DLC,
                         Flags = (CANFlags)msgframe.Flags,
-                        Data = msgframe.Data
+                        Data = msgframe.Data,
+                        Direction = (CANDirection)(msgframe.Flags & 1)
                     };
                     break;
                 // Plain and extended error records share one branch, but the "as" cast to the
@@ -272,6 +274,7 @@ namespace CANLink_Jaldetia.Classes
                         Data = canFDMsg.Data,
                         CRC = (int)canFDMsg.Crc,
                         MsgLength = (int)canFDMsg.BitCount,
+                        Direction = (CANDirection)canFDMsg.Dir,
                     };
                     break;
                 case BLFObjectType.BL_CAN_ERROR_64:

@@ -149,7 +149,7 @@ namespace DevExpress.XtraBars
 
         protected virtual void UpdateShown(ToolStripItem item)
         {
-            item.Text = Caption;
+            item.Text = Caption ?? Name;
             item.Enabled = Enabled;
         }
     }
@@ -362,6 +362,8 @@ namespace DevExpress.XtraBars
 
     public class PopupMenu : Component, ISupportInitialize
     {
+        private ContextMenuStrip shownMenu;
+
         public PopupMenu()
         {
             LinksPersistInfo = new LinksPersistInfo(ItemLinks);
@@ -380,23 +382,20 @@ namespace DevExpress.XtraBars
         public RibbonControl Ribbon { get; set; }
         public object Tag { get; set; }
 
-        /// <summary>The context menu built by the last ShowPopup.</summary>
-        public ContextMenuStrip ShownMenu { get; private set; }
-
         public void ShowPopup(Point screenPoint)
         {
-            ShownMenu?.Dispose();
-            ShownMenu = new ContextMenuStrip();
+            shownMenu?.Dispose();
+            shownMenu = new ContextMenuStrip();
             foreach (BarItem item in ItemLinks.Where(i => i.Visibility != BarItemVisibility.Never))
             {
-                if (ItemLinks.GroupStarts.Contains(item) && ShownMenu.Items.Count > 0)
+                if (ItemLinks.GroupStarts.Contains(item) && shownMenu.Items.Count > 0)
                 {
-                    ShownMenu.Items.Add(new ToolStripSeparator());
+                    shownMenu.Items.Add(new ToolStripSeparator());
                 }
                 ToolStripItem menuItem = item is BarHeaderItem || item is BarStaticItem ? item.CreateToolStripItem() : CreateMenuItem(item);
-                ShownMenu.Items.Add(menuItem);
+                shownMenu.Items.Add(menuItem);
             }
-            ShownMenu.Show(screenPoint);
+            shownMenu.Show(screenPoint);
         }
 
         private static ToolStripItem CreateMenuItem(BarItem item)

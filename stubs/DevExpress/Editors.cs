@@ -66,7 +66,7 @@ namespace DevExpress.XtraEditors
 
         public DialogResult ShowDialog()
         {
-            return dialog.ShowDialog();
+            return dialog.ShowDialog(Form.ActiveForm);
         }
     }
 
@@ -117,7 +117,7 @@ namespace DevExpress.XtraEditors
 
         public DialogResult ShowDialog()
         {
-            return dialog.ShowDialog();
+            return dialog.ShowDialog(Form.ActiveForm);
         }
     }
 
@@ -154,7 +154,16 @@ namespace DevExpress.XtraEditors
         public string Name { get; set; }
         public object Tag { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        private DefaultBoolean allowGlyphSkinning;
+        internal Action Changed;
+
+        /// <summary>False greys the item's tile, as the program marks a minimized document.</summary>
+        public DefaultBoolean AllowGlyphSkinning
+        {
+            get { return allowGlyphSkinning; }
+            set { allowGlyphSkinning = value; Changed?.Invoke(); }
+        }
+
         public ItemCollection<TileItemElement> Elements { get; } = new ItemCollection<TileItemElement>();
 
         public event TileItemClickEventHandler ItemClick;

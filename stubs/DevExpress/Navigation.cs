@@ -242,6 +242,8 @@ namespace DevExpress.XtraBars.Navigation
                 string text = item.SuperTip?.Items.FirstOrDefault()?.Text ?? item.Name;
                 var button = new Button { Text = text, Name = item.Name, Size = new Size(ItemSize, ItemSize), Tag = item };
                 button.Click += (s, e) => item.OnItemClick();
+                item.Changed = () => button.ForeColor = item.AllowGlyphSkinning == DefaultBoolean.False ? SystemColors.GrayText : SystemColors.ControlText;
+                item.Changed();
                 Controls.Add(button);
             }
         }

@@ -434,9 +434,14 @@ namespace DevExpress.XtraTreeList.Nodes
             return node;
         }
 
+        /// <summary>As in DevExpress, removes the node from the tree at whatever level it is.</summary>
         public void Remove(TreeListNode node)
         {
-            if (nodes.Remove(node))
+            if (node?.Owner != null && node.Owner != this)
+            {
+                node.Owner.Remove(node);
+            }
+            else if (nodes.Remove(node))
             {
                 treeNodes.Remove(node.TreeNode);
                 treeList.OnNodeRemoved(node);

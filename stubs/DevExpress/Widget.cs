@@ -187,8 +187,11 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
         public BaseDocument()
         {
-            Panel = new Panel { BorderStyle = BorderStyle.FixedSingle, Size = new Size(400, 300) };
+            Panel = new Panel { BorderStyle = BorderStyle.FixedSingle, Size = new Size(480, 300) };
             Panel.Controls.Add(header);
+            // The header shows the widget's color.
+            header.RenderMode = ToolStripRenderMode.System;
+            Panel.BackColorChanged += (s, e) => header.BackColor = Panel.BackColor;
             CustomHeaderButtons.Added = b => UpdateHeader();
             CustomHeaderButtons.Removed = b => UpdateHeader();
             Panel.MouseDown += (s, e) => Activated?.Invoke(this, EventArgs.Empty);
@@ -342,12 +345,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         {
             view.Restore(document as Document);
         }
-
-        /// <summary>Moves a docked document into its own window.</summary>
-        public void Float(BaseDocument document)
-        {
-            view.Float(document as Document);
-        }
     }
 
     /// <summary>The panel that holds the document panels of a widget view and arranges them.</summary>
@@ -384,6 +381,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         private WidgetsHost host;
         private LayoutMode layoutMode;
         private Document maximized;
+        private Rectangle restoreBounds;
 
         public WidgetView()
         {
@@ -503,6 +501,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
                 Restore(maximized);
             }
             maximized = document;
+            restoreBounds = document.Panel.Bounds;
             document.IsMaximized = true;
             Relayout();
             document.OnMaximized();
@@ -516,33 +515,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             }
             maximized = null;
             document.IsMaximized = false;
+            // Free layout keeps positions, so the panel gets back its place from before.
+            document.Panel.Bounds = restoreBounds;
             Relayout();
             document.OnRestored();
-        }
-
-        internal void Float(Document document)
-        {
-            if (document == null || document.IsFloating || !Documents.Contains(document))
-            {
-                return;
-            }
-            Documents.Remove(document);
-            var form = new FloatDocumentForm(document) { Size = document.Panel.Size };
-            document.Panel.Dock = DockStyle.Fill;
-            form.Controls.Add(document.Panel);
-            document.Form = form;
-            FloatDocuments.Add(document);
-            form.FormClosed += (s, e) =>
-            {
-                if (FloatDocuments.Contains(document))
-                {
-                    document.Form = null;
-                    FloatDocuments.Remove(document);
-                    DocumentClosed?.Invoke(this, new DocumentEventArgs(document));
-                }
-            };
-            Floating?.Invoke(this, new DocumentEventArgs(document));
-            form.Show();
         }
 
         /// <summary>Closes the document whose panel has this window handle and raises DocumentClosed.</summary>
@@ -630,7 +606,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
                         panel.Bounds = new Rectangle(i % columns * width, i / columns * height, width, height);
                         break;
                     case LayoutMode.FlowLayout:
-                        panel.Size = new Size(400, 300);
+                        panel.Size = new Size(480, 300);
                         break;
                 }
             }
