@@ -19,9 +19,15 @@ namespace CANLink_Jaldetia.Tests
             var ready = new ManualResetEvent(false);
             var thread = new Thread(() =>
             {
-                control = new Control();
-                control.CreateControl();
-                ready.Set();
+                try
+                {
+                    control = new Control();
+                    control.CreateControl();
+                }
+                finally
+                {
+                    ready.Set();
+                }
                 Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);

@@ -31,22 +31,18 @@ namespace DevExpress.XtraBars
     public enum BarItemLinkAlignment
     {
         Default,
-        Left,
         Right
     }
 
     public enum BarItemContentAlignment
     {
         Default,
-        Near,
-        Center,
         Far
     }
 
     public enum BarStaticItemSize
     {
         None,
-        Content,
         Spring
     }
 
@@ -149,7 +145,7 @@ namespace DevExpress.XtraBars
 
         protected virtual void UpdateShown(ToolStripItem item)
         {
-            item.Text = Caption ?? Name;
+            item.Text = string.IsNullOrEmpty(Caption) ? Name : Caption;
             item.Enabled = Enabled;
         }
     }
@@ -451,10 +447,6 @@ namespace DevExpress.XtraBars
 
     public class BarAndDockingController : Component, ISupportInitialize
     {
-        public BarAndDockingController()
-        {
-        }
-
         public BarAndDockingController(IContainer container)
         {
             container?.Add(this);

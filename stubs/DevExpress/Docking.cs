@@ -22,8 +22,7 @@ namespace DevExpress.XtraBars.Docking
     public enum DockVisibility
     {
         Visible,
-        Hidden,
-        AutoHide
+        Hidden
     }
 
     public delegate void DockPanelCancelEventHandler(object sender, DockPanelCancelEventArgs e);
@@ -51,10 +50,6 @@ namespace DevExpress.XtraBars.Docking
 
     public class DockManager : Component, ISupportInitialize
     {
-        public DockManager()
-        {
-        }
-
         public DockManager(IContainer container)
         {
             container?.Add(this);
@@ -157,11 +152,6 @@ namespace DevExpress.XtraBars.Docking
         {
             get { return activeChild; }
             set { activeChild = value; UpdateTabs(); }
-        }
-
-        public ControlContainer ControlContainer
-        {
-            get { return Controls.OfType<ControlContainer>().FirstOrDefault(); }
         }
 
         /// <summary>Closes the panel as its close button does; ClosingPanel may cancel.</summary>

@@ -31,10 +31,6 @@ namespace DevExpress.XtraEditors
     {
         private readonly OpenFileDialog dialog = new OpenFileDialog();
 
-        public XtraOpenFileDialog()
-        {
-        }
-
         public XtraOpenFileDialog(IContainer container)
         {
             container?.Add(this);
@@ -66,17 +62,17 @@ namespace DevExpress.XtraEditors
 
         public DialogResult ShowDialog()
         {
-            return dialog.ShowDialog(Form.ActiveForm);
+            Form owner = Form.ActiveForm;
+            DialogResult result = dialog.ShowDialog(owner);
+            owner?.Activate();
+            (owner?.ActiveControl ?? owner)?.Focus();
+            return result;
         }
     }
 
     public class XtraSaveFileDialog : Component
     {
         private readonly SaveFileDialog dialog = new SaveFileDialog();
-
-        public XtraSaveFileDialog()
-        {
-        }
 
         public XtraSaveFileDialog(IContainer container)
         {
@@ -117,7 +113,11 @@ namespace DevExpress.XtraEditors
 
         public DialogResult ShowDialog()
         {
-            return dialog.ShowDialog(Form.ActiveForm);
+            Form owner = Form.ActiveForm;
+            DialogResult result = dialog.ShowDialog(owner);
+            owner?.Activate();
+            (owner?.ActiveControl ?? owner)?.Focus();
+            return result;
         }
     }
 
@@ -131,12 +131,6 @@ namespace DevExpress.XtraEditors
 
     public class TileItemEventArgs : EventArgs
     {
-        public TileItemEventArgs(TileItem item)
-        {
-            Item = item;
-        }
-
-        public TileItem Item { get; }
     }
 
     public class TileItemElementImageOptions
@@ -170,7 +164,7 @@ namespace DevExpress.XtraEditors
 
         internal void OnItemClick()
         {
-            ItemClick?.Invoke(this, new TileItemEventArgs(this));
+            ItemClick?.Invoke(this, new TileItemEventArgs());
         }
     }
 }
@@ -198,24 +192,14 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; }
     }
 
     public class ImageComboBoxItem
     {
         public ImageComboBoxItem(string description, object value, int imageIndex)
         {
-            Description = description;
-            Value = value;
-            ImageIndex = imageIndex;
         }
-
-        public string Description { get; }
-        public object Value { get; }
-        public int ImageIndex { get; }
     }
 }
 
@@ -223,11 +207,8 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class MaskSettings
     {
-        private readonly System.Collections.Generic.Dictionary<string, object> settings = new System.Collections.Generic.Dictionary<string, object>();
-
         public void Set(string name, object value)
         {
-            settings[name] = value;
         }
     }
 

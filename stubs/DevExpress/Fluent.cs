@@ -21,10 +21,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
 
     public class FluentFormDefaultManager : BarManager
     {
-        public FluentFormDefaultManager()
-        {
-        }
-
         public FluentFormDefaultManager(IContainer container)
             : base(container)
         {

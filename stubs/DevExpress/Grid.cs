@@ -182,9 +182,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum DrawFocusRectStyle
     {
-        None,
-        CellFocus,
-        RowFocus
+        None
     }
 
     public class GridOptionsBehavior

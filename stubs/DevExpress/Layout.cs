@@ -103,15 +103,6 @@ namespace DevExpress.XtraLayout.Utils
     {
         public Padding(int left, int right, int top, int bottom)
         {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
         }
-
-        public int Left { get; }
-        public int Right { get; }
-        public int Top { get; }
-        public int Bottom { get; }
     }
 }

@@ -12,8 +12,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     public enum ExpandElementMode
     {
-        Single,
-        Multiple
+        Single
     }
 
     public enum AccordionControlResizeMode
@@ -167,8 +166,7 @@ namespace DevExpress.XtraBars.Navigation
     public enum TileBarItemSize
     {
         Default,
-        Medium,
-        Wide
+        Medium
     }
 
     public class TileBarDropDownOptions
@@ -193,7 +191,6 @@ namespace DevExpress.XtraBars.Navigation
         }
 
         public string Name { get; set; }
-        public string Text { get; set; }
         public ItemCollection<TileItem> Items { get; } = new ItemCollection<TileItem>();
     }
 

@@ -33,9 +33,7 @@ namespace DevExpress.XtraTreeList
 
     public enum DrawFocusRectStyle
     {
-        None,
-        CellFocus,
-        RowFocus
+        None
     }
 
     public enum HitInfoType
@@ -59,24 +57,16 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node)
+        public FocusedNodeChangedEventArgs(TreeListNode node)
         {
-            OldNode = oldNode;
             Node = node;
         }
 
-        public TreeListNode OldNode { get; }
         public TreeListNode Node { get; }
     }
 
     public class NodeChangedEventArgs : EventArgs
     {
-        public NodeChangedEventArgs(TreeListNode node)
-        {
-            Node = node;
-        }
-
-        public TreeListNode Node { get; }
     }
 
     public class RowCellClickEventArgs : MouseEventArgs
@@ -216,10 +206,9 @@ namespace DevExpress.XtraTreeList
                 {
                     return;
                 }
-                TreeListNode old = focusedNode;
                 focusedNode = value;
                 treeView.SelectedNode = value?.TreeNode;
-                FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, value));
+                FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(value));
             }
         }
 
@@ -351,9 +340,9 @@ namespace DevExpress.XtraTreeList
             return nextId++;
         }
 
-        internal void OnNodeChanged(TreeListNode node)
+        internal void OnNodeChanged()
         {
-            NodeChanged?.Invoke(this, new NodeChangedEventArgs(node));
+            NodeChanged?.Invoke(this, new NodeChangedEventArgs());
         }
 
         internal void OnNodeRemoved(TreeListNode node)
@@ -362,7 +351,7 @@ namespace DevExpress.XtraTreeList
             {
                 FocusedNode = treeView.SelectedNode?.Tag as TreeListNode;
             }
-            OnNodeChanged(node);
+            OnNodeChanged();
         }
 
         protected virtual void OnRowCellClick(RowCellClickEventArgs e)
@@ -462,7 +451,7 @@ namespace DevExpress.XtraTreeList.Nodes
             node.ParentNode = parent;
             nodes.Add(node);
             treeNodes.Add(node.TreeNode);
-            treeList.OnNodeChanged(node);
+            treeList.OnNodeChanged();
         }
 
         public IEnumerator<TreeListNode> GetEnumerator()
@@ -521,7 +510,7 @@ namespace DevExpress.XtraTreeList.Nodes
                 if (stateImageIndex != value)
                 {
                     stateImageIndex = value;
-                    treeList.OnNodeChanged(this);
+                    treeList.OnNodeChanged();
                 }
             }
         }
@@ -534,7 +523,7 @@ namespace DevExpress.XtraTreeList.Nodes
                 if (checkState != value)
                 {
                     checkState = value;
-                    treeList.OnNodeChanged(this);
+                    treeList.OnNodeChanged();
                 }
             }
         }

@@ -13,23 +13,19 @@ namespace DevExpress.Utils
     public enum DefaultBoolean
     {
         True,
-        False,
-        Default
+        False
     }
 
     public enum FormatType
     {
         None,
         Numeric,
-        DateTime,
-        Custom
+        DateTime
     }
 
     public enum HorzAlignment
     {
         Default,
-        Near,
-        Center,
         Far
     }
 
@@ -120,20 +116,13 @@ namespace DevExpress.Utils
 
     public class Images
     {
-        private readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-
         public void SetKeyName(int index, string name)
         {
-            keys[index] = name;
         }
     }
 
     public class ImageCollection : Component, ISupportInitialize
     {
-        public ImageCollection()
-        {
-        }
-
         public ImageCollection(IContainer container)
         {
             container?.Add(this);
@@ -154,12 +143,6 @@ namespace DevExpress.Utils
 
     public class SvgImageCollection : Component, ISupportInitialize
     {
-        private readonly Dictionary<string, string> images = new Dictionary<string, string>();
-
-        public SvgImageCollection()
-        {
-        }
-
         public SvgImageCollection(IContainer container)
         {
             container?.Add(this);
@@ -169,7 +152,6 @@ namespace DevExpress.Utils
 
         public void Add(string name, string uri)
         {
-            images[name] = uri;
         }
 
         void ISupportInitialize.BeginInit()
@@ -234,11 +216,6 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
 
         public event EventHandler StyleChanged;
-
-        internal void OnStyleChanged()
-        {
-            StyleChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
 }
 

@@ -14,8 +14,7 @@ namespace DevExpress.XtraBars.Docking2010
 {
     public enum ButtonStyle
     {
-        PushButton,
-        CheckButton
+        PushButton
     }
 
     public delegate void ButtonEventHandler(object sender, ButtonEventArgs e);
@@ -60,11 +59,6 @@ namespace DevExpress.XtraBars.Docking2010
         public ButtonProperties Properties { get; } = new ButtonProperties();
         public CustomHeaderButtonImageOptions ImageOptions { get; }
 
-        public string Caption
-        {
-            get { return Properties.Caption; }
-        }
-
         public object Tag
         {
             get { return Properties.Tag; }
@@ -88,10 +82,6 @@ namespace DevExpress.XtraBars.Docking2010
     {
         private Control containerControl;
         private BaseView view;
-
-        public DocumentManager()
-        {
-        }
 
         public DocumentManager(IContainer container)
         {
@@ -419,15 +409,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         {
             get { return layoutMode; }
             set { layoutMode = value; Relayout(); }
-        }
-
-        /// <summary>Adds a document showing the control and returns it.</summary>
-        public Document AddDocument(Control control)
-        {
-            var document = new Document { Caption = control.Text, ControlName = control.Name, ControlTypeName = control.GetType().FullName };
-            document.Host(control);
-            Documents.Add(document);
-            return document;
         }
 
         internal override void Attach(Control container)

@@ -43,11 +43,6 @@ namespace HPT.DBCParser.Models
         public string Name { get; set; }
         public int StartBit { get; set; }
         public int Length { get; set; }
-        /// <summary>
-        /// 1 for Intel (little endian), 0 for Motorola (big endian), as written after '@'.
-        /// </summary>
-        public byte ByteOrder { get; set; }
-        public bool IsSigned { get; set; }
         public double Factor { get; set; } = 1;
         public double Offset { get; set; }
         public double Minimum { get; set; }

@@ -102,8 +102,6 @@ namespace HPT.DBCParser
                         Name = m.Groups[1].Value,
                         StartBit = int.Parse(m.Groups[2].Value),
                         Length = int.Parse(m.Groups[3].Value),
-                        ByteOrder = byte.Parse(m.Groups[4].Value),
-                        IsSigned = m.Groups[5].Value == "-",
                         Factor = Number(m.Groups[6].Value),
                         Offset = Number(m.Groups[7].Value),
                         Minimum = Number(m.Groups[8].Value),

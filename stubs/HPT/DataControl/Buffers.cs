@@ -22,11 +22,6 @@ namespace HPT.DataControl.Buffer
             lock (items) items.Add(item);
         }
 
-        public void Clear()
-        {
-            lock (items) items.Clear();
-        }
-
         public IEnumerator<T> GetEnumerator()
         {
             T[] snapshot;

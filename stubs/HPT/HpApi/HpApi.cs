@@ -3,7 +3,7 @@ namespace HPT.HpApi
 {
     public static class HpDefine
     {
-        public enum HP_Event_Type { HP_EVENT_TYPE_NONE = 0, HP_EVENT_TYPE_CAN_RX = 1 }
+        public enum HP_Event_Type { HP_EVENT_TYPE_CAN_RX = 1 }
     }
 
     public struct HP_CAN_MSG
