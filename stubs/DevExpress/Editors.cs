@@ -27,11 +27,12 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
     }
 
-    public class XtraOpenFileDialog : Component
+    /// <summary>The members both file dialogs share, over a Windows Forms file dialog.</summary>
+    public abstract class XtraFileDialogBase<T> : Component where T : FileDialog, new()
     {
-        private readonly OpenFileDialog dialog = new OpenFileDialog();
+        protected readonly T dialog = new T();
 
-        public XtraOpenFileDialog(IContainer container)
+        protected XtraFileDialogBase(IContainer container)
         {
             container?.Add(this);
         }
@@ -60,6 +61,9 @@ namespace DevExpress.XtraEditors
             set { dialog.Title = value; }
         }
 
+        /// <summary>
+        /// Gives the keyboard back to the owner afterwards, which Mono's file dialog does not.
+        /// </summary>
         public DialogResult ShowDialog()
         {
             Form owner = Form.ActiveForm;
@@ -70,54 +74,25 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class XtraSaveFileDialog : Component
+    public class XtraOpenFileDialog : XtraFileDialogBase<OpenFileDialog>
     {
-        private readonly SaveFileDialog dialog = new SaveFileDialog();
-
-        public XtraSaveFileDialog(IContainer container)
+        public XtraOpenFileDialog(IContainer container) : base(container)
         {
-            container?.Add(this);
+        }
+    }
+
+    public class XtraSaveFileDialog : XtraFileDialogBase<SaveFileDialog>
+    {
+        public XtraSaveFileDialog(IContainer container) : base(container)
+        {
         }
 
         public bool AllowDragDrop { get; set; }
-
-        public string DefaultExt
-        {
-            get { return dialog.DefaultExt; }
-            set { dialog.DefaultExt = value; }
-        }
-
-        public string FileName
-        {
-            get { return dialog.FileName; }
-            set { dialog.FileName = value; }
-        }
-
-        public string Filter
-        {
-            get { return dialog.Filter; }
-            set { dialog.Filter = value; }
-        }
 
         public bool RestoreDirectory
         {
             get { return dialog.RestoreDirectory; }
             set { dialog.RestoreDirectory = value; }
-        }
-
-        public string Title
-        {
-            get { return dialog.Title; }
-            set { dialog.Title = value; }
-        }
-
-        public DialogResult ShowDialog()
-        {
-            Form owner = Form.ActiveForm;
-            DialogResult result = dialog.ShowDialog(owner);
-            owner?.Activate();
-            (owner?.ActiveControl ?? owner)?.Focus();
-            return result;
         }
     }
 
