@@ -107,9 +107,7 @@ namespace CANLink_Jaldetia {
 
             case EventType.CAN_FD: {
                busData[can.Channel].ProtocolType = "CANFD";
-               // The mapped byte count overwrites can.DLC on the frame itself, so later readers of
-               // this frame see bytes, not the DLC code.
-               nReal_DataLength = can.DLC = (byte)iDLC_table[can.DLC];
+               nReal_DataLength = iDLC_table[can.DLC];
                if(can.IsError == false) {
                   IsNotError(can, ref ext, ref nReal_DataLength);
                   BitLength_CANFD(ev, can, out crc, out BitLength, ext, in_frame, out stuff, nReal_DataLength);
@@ -122,13 +120,12 @@ namespace CANLink_Jaldetia {
 
          // 최대부하 구하는 로직
          for(int _channel = 0; _channel < ChannelCount; _channel++) {
-            // The peak is the highest running sum of TX and RX bits seen, not a per-interval peak.
+            // The TX and RX bit sums start again each second, so the peak is the busiest second.
             int _tempPeak = busData[_channel].BitLengthTotalTx + busData[_channel].BitLengthTotalRx;
             if(_tempPeak > busData[_channel].BitLengthTotalPeak) {
                busData[_channel].BitLengthTotalPeak = _tempPeak;
             }
          }
-         OnUpdateBusStatistics();
       }
 
       // CRC(CAN FD only)
@@ -137,7 +134,7 @@ namespace CANLink_Jaldetia {
 
          // The table offset added below is added onto this CRC value; the sum is what the stuff
          // counter later inspects.
-         crc = Convert.ToUInt16(make_inframe(can.MsgId, can.DLC, can.Flags, can.Data, in_frame, ev));
+         crc = Convert.ToUInt16(make_inframe(can.MsgId, nReal_DataLength, can.Flags, can.Data, in_frame, ev));
 
          // extended BIT
          uint[,] bExtended = new uint[2, 9]{
@@ -266,7 +263,7 @@ namespace CANLink_Jaldetia {
          float real_BitLength;
 
          crc = CanFD_CRC(ev, can, ext, in_frame, nReal_DataLength);
-         stuff = Check_Stuff_Frame(can.DLC, can.Flags, in_frame, crc);
+         stuff = Check_Stuff_Frame(nReal_DataLength, can.Flags, in_frame, crc);
 
          CANHardware CANHardware = CFGControl.Instance.HardwareCFG.CANHardwares[can.Channel];
 
@@ -420,7 +417,7 @@ namespace CANLink_Jaldetia {
       }
 
       // 버스 로드 값 계산 및 새로고침
-      private void OnUpdateBusStatistics() {
+      public void OnUpdateBusStatistics() {
          List<BusStatisticsModel> source = ConvertBusData(this.busData);
          UpdateUIModel(source);
       }
@@ -605,8 +602,7 @@ namespace CANLink_Jaldetia {
       // 버스 로드 값 할당
       private void UpdateUIModel(List<BusStatisticsModel> source) {
          for(int i = 0; i < source.Count; i++) {
-            // Replaces all 32 items, so every bound view gets a change notification on each
-            // received frame.
+            // Replaces all 32 items, so every bound view gets a change notification for each.
             this.BusLoadList[i] = source[i];
          }
       }

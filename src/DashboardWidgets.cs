@@ -492,6 +492,15 @@ namespace CANLink_Jaldetia
             this.gridView1.Columns[1].DisplayFormat.FormatString = "yy-MM-dd HH:mm:ss";
 
             this.gridControl1.DataSource = logTable;
+
+            // The other tabs show the rows of one level each (Info 0, Warning 1, Error -1; Network
+            // the connection lines, which have none) in their one column, the description.
+            this.gridColumn201.FieldName = this.gridColumn301.FieldName = this.gridColumn401.FieldName = this.gridColumn501.FieldName = "gridColumn104";
+            string levelFilter = "Convert(gridColumn103, 'System.String') = '{0}'";
+            this.gridControl2.DataSource = new DataView(logTable, string.Format(levelFilter, 0), null, DataViewRowState.CurrentRows);
+            this.gridControl3.DataSource = new DataView(logTable, string.Format(levelFilter, 1), null, DataViewRowState.CurrentRows);
+            this.gridControl4.DataSource = new DataView(logTable, string.Format(levelFilter, -1), null, DataViewRowState.CurrentRows);
+            this.gridControl5.DataSource = new DataView(logTable, string.Format(levelFilter, ""), null, DataViewRowState.CurrentRows);
         }
 
         internal void AddNewDataRow(params object[] args)
@@ -535,6 +544,7 @@ namespace CANLink_Jaldetia
             // Cancelling the close keeps the panel from being destroyed.
             e.Panel.Visibility = DockVisibility.Hidden;
             e.Cancel = true;
+            this.chkOutput.Down = false;
         }
 
         #endregion

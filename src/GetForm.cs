@@ -40,4 +40,19 @@ internal class GetForm {
       return GetParentDocumentForm(parent.Parent);
    }
    #endregion
+
+   #region IsActiveDocument
+   /// <summary>
+   /// True when the control is the control of the active document of its nearest WidgetsHost
+   /// ancestor; false when no ancestor is a WidgetsHost.
+   /// </summary>
+   public static bool IsActiveDocument(Control control) {
+      for(Control parent = control.Parent; parent != null; parent = parent.Parent) {
+         if(parent is WidgetsHost host) {
+            return host.ActiveDocument?.Control == control;
+         }
+      }
+      return false;
+   }
+   #endregion
 }

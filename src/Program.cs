@@ -1,3 +1,4 @@
+using CANLink_Jaldetia.Classes;
 using System;
 using System.Windows.Forms;
 
@@ -18,6 +19,7 @@ namespace CANLink_Jaldetia
 
             Splash.ShowSplash();
             quePushLog = new QuePushLog();
+            CoreController.Instance.Initialize();
 
             Application.Run(new frmMDI());
         }

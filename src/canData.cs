@@ -51,6 +51,8 @@ namespace CANLink_Jaldetia
 
         private void Add_Data()
         {
+            if (!GetForm.IsActiveDocument(this))
+                return;
             // A double-click on a signal in the selector fires Add_SigData.
             using (XtraForm selectorForm = new XtraForm() { Text = "Add Signal", Width = 720, Height = 520 })
             {
@@ -62,7 +64,7 @@ namespace CANLink_Jaldetia
         private void Add_SigData(string signalName)
         {
             var dataList = dataWindowUIBuffer.GetDataBuffer();
-            if (string.IsNullOrEmpty(signalName) || dataList.Any(d => d.Name == signalName))
+            if (string.IsNullOrEmpty(signalName) || dataList.Any(d => d.Name == signalName) || !GetForm.IsActiveDocument(this))
                 return;
 
             dataList.Add(new DataWindowModel(signalName));
@@ -70,6 +72,8 @@ namespace CANLink_Jaldetia
 
         private void Remove_Data()
         {
+            if (!GetForm.IsActiveDocument(this))
+                return;
             if (this.gridView1.GetFocusedRow() is DataWindowModel row)
             {
                 dataWindowUIBuffer.GetDataBuffer().Remove(row);
@@ -78,21 +82,29 @@ namespace CANLink_Jaldetia
 
         private void Clear_Data()
         {
+            if (!GetForm.IsActiveDocument(this))
+                return;
             dataWindowUIBuffer.GetDataBuffer().Clear();
         }
 
         private void Resume_Data()
         {
+            if (!GetForm.IsActiveDocument(this))
+                return;
             isPaused = false;
         }
 
         private void Pause_Data()
         {
+            if (!GetForm.IsActiveDocument(this))
+                return;
             isPaused = true;
         }
 
         private void Open_Config()
         {
+            if (!GetForm.IsActiveDocument(this))
+                return;
             using (DataConfig myForm = new DataConfig())
             {
                 myForm.ShowDialog(this);

@@ -48,6 +48,8 @@ namespace CANLink_Jaldetia
 
         private void Add_Message(string messageName, int chidx, uint id, List<GeneratorSignalModel> generatorSignalList)
         {
+            if (!GetForm.IsActiveDocument(this))
+                return;
             // The selector reuses its list, so the signals are copied.
             MessageList.Add(new GeneratorMessage()
             {

@@ -38,7 +38,7 @@ namespace CANLink_Jaldetia
         private void Add_Signal(string signalName, string messageName, int startbit, int length)
         {
             var message = dataWindowUIBuffer.dbc?.Messages.FirstOrDefault(m => m.Name == messageName);
-            if (message == null || Lines.ContainsKey(signalName))
+            if (message == null || Lines.ContainsKey(signalName) || !GetForm.IsActiveDocument(this))
                 return;
 
             signalMessageIds[signalName] = (int)message.ID;

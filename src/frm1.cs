@@ -39,6 +39,10 @@ namespace CANLink_Jaldetia
 
         static int traceCount = 1;
         static int DataCount = 1;
+        static int canGeneratorCount = 1;
+        static int tpGeneratorCount = 1;
+        static int graphCount = 1;
+        static int recordCount = 1;
 
         int sendCount;
 
@@ -171,6 +175,7 @@ namespace CANLink_Jaldetia
         #region Form Events
         private void Form_Load(object sender, EventArgs e)
         {
+            myEvents.Fire_Channel_Change();
         }
 
         private void Form_Shown(object sender, EventArgs e)
@@ -405,10 +410,10 @@ namespace CANLink_Jaldetia
                     // Slot layout: [0] caption, [1] control name, [2] full type name, [3] caption
                     // copy, [4] image index into imageCollection1, [5] tag of the tree root that
                     // takes the node.
-                    data = new object[] { "CAN Generator 1", "", "", "", 0, "Active" };
+                    data = new object[] { "CAN Generator " + canGeneratorCount++, "", "", "", 0, "Active" };
                     break;
                 case "tpGenerator":
-                    data = new object[] { "TP Generator 1", "", "", "", 17, "Active" };
+                    data = new object[] { "TP Generator " + tpGeneratorCount++, "", "", "", 17, "Active" };
                     break;
                 case "linMaster":
                     data = new object[] { "LIN Master 1", "", "", "", 0, "Active" };
@@ -423,7 +428,7 @@ namespace CANLink_Jaldetia
                     data = new object[] { "ETH Packet Generator 1", "", "", "", 0, "Active" };
                     break;
                 case "canGraph":
-                    data = new object[] { "Graph 1", "", "", "", 1, "Analysis" };
+                    data = new object[] { "Graph " + graphCount++, "", "", "", 1, "Analysis" };
                     break;
                 case "canTrace":
                     // traceCount is static and never reset, so repeated clicks give "Trace 1",
@@ -436,7 +441,7 @@ namespace CANLink_Jaldetia
                     DataCount++;
                     break;
                 case "canRecord":
-                    data = new object[] { "Record 1", "", "", "", 4, "Analysis" };
+                    data = new object[] { "Record " + recordCount++, "", "", "", 4, "Analysis" };
                     break;
                 case "busStatistics":
                     // The check item shows and hides an open one (barButtonItems1_DownChanged).
@@ -677,6 +682,7 @@ namespace CANLink_Jaldetia
             myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), "File opened");
             cfg.FilePath = this.xtraOpenFileDialog1.FileName;
             cfg.ReadCFG(cfg.FilePath);
+            myEvents.Fire_Channel_Change();
         }
 
         /// <summary>
@@ -692,6 +698,7 @@ namespace CANLink_Jaldetia
                 myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), "New file created");
             }
             cfg.SetDefaultCFG();
+            myEvents.Fire_Channel_Change();
         }
         #endregion
 

@@ -27,6 +27,7 @@ namespace CANLink_Jaldetia.Tests
                 return mdi;
 
             Program.quePushLog = new QuePushLog();
+            CoreController.Instance.Initialize();
             // The exe path under the test runner is not the program's, so the DBC is loaded here.
             if (frm1.DBGetCtrl() == null)
             {

@@ -1,12 +1,15 @@
 using CANLink_Data.UI.Models;
 using CANLink_Jaldetia.Classes;
-using CANLink_Jaldetia.Classes.UI;
 using HPT.Configs;
 using HPT.DataControl.Models;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010.Views.Widget;
 using HPT.HpApi;
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CANLink_Jaldetia.Tests
@@ -14,21 +17,21 @@ namespace CANLink_Jaldetia.Tests
     public class CommunicationTests
     {
         [Fact]
-        public void StartSendsFramesThroughCoreControllerToBuffersAndStopDisconnects()
+        public void StartSendsFramesThroughCoreControllerToATraceViewAndStopDisconnects()
         {
             Ui.Run(() =>
             {
                 App.Start();
                 var dashboard = Ui.Field<DashboardWidgets>(App.Main, "dashboardWidgets1");
                 var core = CoreController.Instance;
-                var trace = new TraceUIBuffer();
+                Document trace = DocumentTests.Open("canTrace");
+                var grid = App.AllControls(trace.Control).OfType<DataGridView>().Single();
 
-                Ui.Field<DevExpress.XtraBars.BarButtonItem>(dashboard, "btnHome11").PerformClick();
+                Ui.Field<BarButtonItem>(dashboard, "btnHome11").PerformClick();
                 try
                 {
                     Assert.True(HpDevice.Instance.IsStarted);
-                    Assert.True(Ui.Field<DevExpress.XtraBars.BarButtonItem>(dashboard, "btnHome13").Enabled);
-                    core.DataControl.EventDataReceived += trace.OnEventData;
+                    Assert.True(Ui.Field<BarButtonItem>(dashboard, "btnHome13").Enabled);
                     var counts = BusBufferCtrl.Instance.busData[1];
                     int before = counts.StdCountTxMsg;
                     int frames = core.DataControl.MainBuffer.Count;
@@ -39,16 +42,20 @@ namespace CANLink_Jaldetia.Tests
                     var received = core.DataControl.MainBuffer.Skip(frames).Cast<CanDataFrame>().ToList();
                     Assert.Equal(new[] { EventType.CAN, EventType.CAN_FD }, received.Select(f => f.Type).ToArray());
                     Assert.Equal(new[] { 1, 0x500 }, received.Select(f => f.MsgId).ToArray());
-                    Assert.Equal(24, received[1].DLC);
+                    // The DLC code of 24 bytes, kept after Bus Statistics counted the frame.
+                    Assert.Equal(12, received[1].DLC);
                     Assert.Equal(before + 2, BusBufferCtrl.Instance.busData[1].StdCountTxMsg);
-                    Assert.True(BusBufferCtrl.Instance.BusLoadList[1].FrameTx > 0);
-                    trace.Refresh();
-                    Assert.Equal("VCU_Status", trace.GetBuffer().Single().Name);
+
+                    // The start's own frames (DLC 1) follow; the view shows the DLC bytes of each.
+                    Ui.Pump(800);
+                    var rows = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToList()).ToList();
+                    Assert.Contains(rows, r => r.Contains("VCU_Status") && r.Contains("01 02 03 04 05 06 07 08"));
+                    Assert.Contains(rows, r => r.Contains("VCU_Status") && r.Last().Length == 2);
                 }
                 finally
                 {
-                    core.DataControl.EventDataReceived -= trace.OnEventData;
-                    Ui.Field<DevExpress.XtraBars.BarButtonItem>(dashboard, "btnHome13").PerformClick();
+                    Ui.Field<BarButtonItem>(dashboard, "btnHome13").PerformClick();
+                    dashboard.Do_Document_Close(trace);
                 }
 
                 Assert.False(HpDevice.Instance.IsStarted);
@@ -57,6 +64,43 @@ namespace CANLink_Jaldetia.Tests
                 string log = File.ReadAllText(Path.Combine(App.RepoRoot, "LogMessage.txt"));
                 Assert.Contains("Start Button Clicked", log);
                 Assert.Contains("Stop Button Clicked", log);
+            });
+        }
+
+        [Fact]
+        public void BusStatisticsShowTheLastSecondPerSecondAndTotalsSinceStart()
+        {
+            Ui.Run(() =>
+            {
+                App.Start();
+                Action receive = () => CoreController.Instance.DataControl.Add(Frame(CANFlags.TX, CANDirection.TX, channel: 1));
+                Action tick = () => Ui.Call(frm1.Datatimer, "OnTick", EventArgs.Empty);
+                var shown = BusBufferCtrl.Instance.BusLoadList;
+                // As Start does: the counters start from zero and the second timer runs.
+                myEvents.Fire_Reset();
+                myEvents.Fire_Timer_Start();
+                try
+                {
+                    Assert.True(frm1.Datatimer.Enabled);
+                    receive();
+                    receive();
+                    receive();
+                    tick();
+                    double oneFrame = shown[1].BusLoadRate / 3;
+                    receive();
+                    tick();
+
+                    Assert.Equal(1, shown[1].StandardAvr);
+                    Assert.Equal(4, shown[1].StandardCount);
+                    Assert.Equal(oneFrame, shown[1].BusLoadRate, 6);
+                    Assert.Equal(oneFrame, shown[1].FrameTx, 6);
+                    Assert.Equal(3 * oneFrame, shown[1].PeakLoad, 6);
+                }
+                finally
+                {
+                    myEvents.Fire_Timer_Stop();
+                }
+                Assert.False(frm1.Datatimer.Enabled);
             });
         }
 
@@ -70,10 +114,11 @@ namespace CANLink_Jaldetia.Tests
             return ctrl.busData[0];
         }
 
-        private static CanDataFrame Frame(CANFlags flags, CANDirection direction, EventType type = EventType.CAN, byte dlc = 8)
+        private static CanDataFrame Frame(CANFlags flags, CANDirection direction, EventType type = EventType.CAN, byte dlc = 8, byte channel = 0)
         {
             var frame = type == EventType.CAN_FD ? new CanFdDataFrame() : new CanDataFrame();
             frame.Type = type;
+            frame.Channel = channel;
             frame.MsgId = 0x123;
             frame.Flags = flags;
             frame.Direction = direction;
@@ -111,7 +156,7 @@ namespace CANLink_Jaldetia.Tests
 
             var fd = Frame(CANFlags.None, CANDirection.RX, EventType.CAN_FD, 13);
             var slow = Count(fd).BitLengthTotalRx;
-            Assert.Equal(32, fd.DLC);
+            Assert.Equal(13, fd.DLC);
 
             var brs = Frame(CANFlags.BRS, CANDirection.RX, EventType.CAN_FD, 13);
             var fast = Count(brs).BitLengthTotalRx;

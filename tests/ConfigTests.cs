@@ -1,8 +1,8 @@
 using CANLink_Jaldetia.ConfigDialogs;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using HPT.Configs;
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,8 +12,14 @@ namespace CANLink_Jaldetia.Tests
 {
     public class ConfigTests
     {
+        private static string[] NetworkChannels()
+        {
+            var tree = Ui.Field<TreeList>(App.Main, "treeList2");
+            return Ui.Run(() => tree.Nodes[0].Nodes.Cast<TreeListNode>().Select(n => n.GetDisplayText(0)).ToArray());
+        }
+
         [Fact]
-        public void SavedConfigurationOpensBackAndNewResetsIt()
+        public void SavedConfigurationOpensBackWithItsChannelsAndNewResetsIt()
         {
             string path = Path.Combine(Path.GetTempPath(), "canlink_config_test.xml");
             File.Delete(path);
@@ -21,41 +27,49 @@ namespace CANLink_Jaldetia.Tests
             Ui.Run(() => App.Start());
             cfg.FilePath = null;
             cfg.HardwareCFG.CANHardwares[1].Baudrate = 250;
+            cfg.HardwareCFG.CANHardwares.Add(new CANHardware { Channel = 2, Baudrate = 500, Datarate = 2000 });
+            cfg.HardwareCFG.ChannelCount_CAN = 3;
             cfg.BusStatisticCFG.ErrorFrame = false;
+            try
+            {
+                App.WithDialogs(() => App.Main.SaveFile(), App.ChooseFile(path));
+                Assert.Equal(path, cfg.FilePath);
 
-            App.WithDialogs(() => App.Main.SaveFile(), App.ChooseFile(path));
-            Assert.Equal(path, cfg.FilePath);
+                App.WithDialogs(() => App.Main.CreateNewFile(), App.Press("No"));
+                Assert.Equal(500, cfg.HardwareCFG.CANHardwares[1].Baudrate);
+                Assert.True(cfg.BusStatisticCFG.ErrorFrame);
+                Assert.Equal(new[] { "CAN 0", "CAN 1" }, NetworkChannels());
 
-            cfg.SetDefaultCFG();
-            cfg.ReadCFG(path);
-            Assert.Equal(250, cfg.HardwareCFG.CANHardwares[1].Baudrate);
-            Assert.False(cfg.BusStatisticCFG.ErrorFrame);
-            Assert.Equal(DateTime.Now.Year, cfg.InfoCFG.Year);
-
-            App.WithDialogs(() => App.Main.CreateNewFile(), App.Press("No"));
-            Assert.Equal(500, cfg.HardwareCFG.CANHardwares[1].Baudrate);
-            Assert.True(cfg.BusStatisticCFG.ErrorFrame);
+                App.WithDialogs(() => App.Main.OpenFile(), App.ChooseFile(path));
+                Assert.Equal(250, cfg.HardwareCFG.CANHardwares[1].Baudrate);
+                Assert.False(cfg.BusStatisticCFG.ErrorFrame);
+                Assert.Equal(DateTime.Now.Year, cfg.InfoCFG.Year);
+                Assert.Equal(new[] { "CAN 0", "CAN 1", "CAN 2" }, NetworkChannels());
+            }
+            finally
+            {
+                App.WithDialogs(() => App.Main.CreateNewFile(), App.Press("No"));
+            }
         }
 
         [Fact]
-        public void HwSettingOkWithAnAddedChannelRebuildsTheNetworkTree()
+        public void HwSettingShowsOneRowPerChannelAndOkWritesThemBack()
         {
             Ui.Run(() =>
             {
                 App.Start();
+                var hardware = CFGControl.Instance.HardwareCFG;
                 using (var dialog = new dlgHwSetting())
                 {
                     dialog.Show();
                     var grid = App.AllControls(dialog).OfType<DataGridView>().Single();
-                    ((BindingList<HwSettingModel>)grid.DataSource).Add(new HwSettingModel() { Channel = 2, Baudrate = 500, Datarate = 2000 });
+                    Assert.Equal(hardware.CANHardwares.Count, grid.Rows.Count);
+                    grid.Rows[1].Cells["Baudrate"].Value = 250;
                     Ui.Field<Button>(dialog, "btnOK").PerformClick();
                 }
                 try
                 {
-                    var tree = Ui.Field<TreeList>(App.Main, "treeList2");
-                    var channels = tree.Nodes[0].Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().ToList();
-                    Assert.Equal(new[] { "CAN 0", "CAN 1", "CAN 2" }, channels.Select(n => n.GetDisplayText(0)).ToArray());
-                    Assert.Equal(new[] { "Nodes", "Databases" }, channels[2].Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.GetDisplayText(0)).ToArray());
+                    Assert.Equal(250, hardware.CANHardwares[1].Baudrate);
                 }
                 finally
                 {

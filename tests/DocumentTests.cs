@@ -1,8 +1,10 @@
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -27,44 +29,47 @@ namespace CANLink_Jaldetia.Tests
             return tileBar.Groups[0].Items.OfType<TileBarItem>().SingleOrDefault(t => (string)t.Tag == caption);
         }
 
-        /// <summary>Clicks the entry of the Analysis root's menu as a user does.</summary>
-        private static Document Open(string controlName)
+        /// <summary>Clicks the entry of the Active or Analysis root's menu as a user does.</summary>
+        internal static Document Open(string controlName)
         {
-            var menu = Ui.Field<PopupMenu>(App.Main, "popupMenu2");
-            menu.ItemLinks.Single(i => (string)i.Tag == controlName).PerformClick();
+            var menus = new[] { "popupMenu1", "popupMenu2" }.Select(name => Ui.Field<PopupMenu>(App.Main, name));
+            menus.SelectMany(m => m.ItemLinks).First(i => (string)i.Tag == controlName).PerformClick();
             return Ui.Field<WidgetView>(Dashboard, "widgetView1").Documents.Last();
         }
 
         [Fact]
-        public void OpenedTraceAndDataAreListedInTreeAndTileBarAndCloseRemovesThem()
+        public void TwoGeneratorsGetTheirOwnCaptionNodeAndTileAndTheSecondsNodeClosesIt()
         {
             Ui.Run(() =>
             {
                 App.Start();
-                string traceCaption = "Trace " + Ui.Field<int>(App.Main, "traceCount");
-                string dataCaption = "Data" + Ui.Field<int>(App.Main, "DataCount");
+                string firstCaption = "CAN Generator " + Ui.Field<int>(App.Main, "canGeneratorCount");
+                string secondCaption = "CAN Generator " + (Ui.Field<int>(App.Main, "canGeneratorCount") + 1);
 
-                Document trace = Open("canTrace");
-                Document data = Open("canData");
+                Document first = Open("canGenerator");
+                Document second = Open("canGenerator");
 
-                Assert.Equal(new[] { traceCaption, dataCaption }, new[] { trace.Caption, data.Caption });
-                Assert.IsType<canTrace>(trace.Control);
-                Assert.IsType<canData>(data.Control);
-                var analysis = Root("Analysis").Nodes.Select(n => n.GetDisplayText(0)).ToList();
-                Assert.Contains(traceCaption, analysis);
-                Assert.Contains(dataCaption, analysis);
-                Assert.NotNull(Tile(traceCaption));
-                Assert.NotNull(Tile(dataCaption));
+                Assert.Equal(new[] { firstCaption, secondCaption }, new[] { first.Caption, second.Caption });
+                Assert.IsType<canGenerator>(second.Control);
+                var active = Root("Active").Nodes.Select(n => n.GetDisplayText(0)).ToList();
+                Assert.Contains(firstCaption, active);
+                Assert.Contains(secondCaption, active);
+                Assert.NotNull(Tile(firstCaption));
+                Assert.NotNull(Tile(secondCaption));
 
-                Dashboard.Do_Document_Close(trace);
+                // The node's Close in its menu, as a user picks it.
+                var tree = Ui.Field<TreeList>(App.Main, "treeList1");
+                tree.FocusedNode = Root("Active").Nodes.Single(n => n.GetDisplayText(0) == secondCaption);
+                Ui.Field<PopupMenu>(App.Main, "popupMenu3").ItemLinks.Single(i => (string)i.Tag == "docClose").PerformClick();
                 Ui.Pump();
 
-                Assert.DoesNotContain(traceCaption, Root("Analysis").Nodes.Select(n => n.GetDisplayText(0)));
-                Assert.Null(Tile(traceCaption));
-                Assert.NotNull(Tile(dataCaption));
-                Dashboard.Do_Document_Close(data);
+                Assert.DoesNotContain(secondCaption, Root("Active").Nodes.Select(n => n.GetDisplayText(0)));
+                Assert.Null(Tile(secondCaption));
+                Assert.NotNull(Tile(firstCaption));
+                Assert.Contains(first, Ui.Field<WidgetView>(Dashboard, "widgetView1").Documents);
+                Dashboard.Do_Document_Close(first);
                 Ui.Pump();
-                Assert.Null(Tile(dataCaption));
+                Assert.Null(Tile(firstCaption));
             });
         }
 
@@ -97,6 +102,41 @@ namespace CANLink_Jaldetia.Tests
                     Ui.Call(App.Main, "Remove_Document_Node", first);
                     Ui.Call(App.Main, "Remove_Document_Node", second);
                 }
+            });
+        }
+
+        [Fact]
+        public void OutputTabsShowTheRowsOfTheirLevelAndOutputShowsThePanelAgainAfterItsClose()
+        {
+            Ui.Run(() =>
+            {
+                App.Start();
+                var panel = Ui.Field<DockPanel>(Dashboard, "panelContainer1");
+                // Picks the tab as a user does and reads the rows its grid shows.
+                Func<int, string[]> tab = number =>
+                {
+                    panel.ActiveChild = Ui.Field<DockPanel>(Dashboard, "dockPanel" + number);
+                    Ui.Pump();
+                    return App.AllControls(Ui.Field<DevExpress.XtraGrid.GridControl>(Dashboard, "gridControl" + number)).OfType<DataGridView>().Single()
+                        .Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToArray();
+                };
+                string mark = " " + Guid.NewGuid();
+                // As frm1 adds them: a level each at start, and the connection lines without one.
+                Dashboard.AddNewDataRow(0, DateTime.Now, 0, "Info" + mark);
+                Dashboard.AddNewDataRow(1, DateTime.Now, 1, "Warning" + mark);
+                Dashboard.AddNewDataRow(-1, DateTime.Now, -1, "Error" + mark);
+                myEvents.Fire_Stop_Output();
+
+                Assert.Equal(new[] { "Info" + mark }, tab(2).Where(t => t.EndsWith(mark)));
+                Assert.Equal(new[] { "Warning" + mark }, tab(3).Where(t => t.EndsWith(mark)));
+                Assert.Equal(new[] { "Error" + mark }, tab(4).Where(t => t.EndsWith(mark)));
+                Assert.Equal("HW has disconnected.", tab(5).Last());
+                Assert.DoesNotContain(tab(5), t => t.EndsWith(mark));
+
+                panel.Close();
+                Assert.False(panel.Visible);
+                Ui.Field<BarButtonItem>(Dashboard, "chkOutput").PerformClick();
+                Assert.True(panel.Visible);
             });
         }
 

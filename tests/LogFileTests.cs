@@ -1,8 +1,10 @@
 using CANLink_Jaldetia.Classes;
+using DevExpress.XtraBars;
 using HPT.DataControl.Buffer;
 using HPT.DataControl.Models;
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -57,7 +59,7 @@ namespace CANLink_Jaldetia.Tests
             var frames = new EventBuffer<EventData>();
             frames.Enqueue(new CanDataFrame { TimeStamp = 1000, Channel = 0, MsgId = 0x123, DLC = 8, Data = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 } });
             frames.Enqueue(new CanDataFrame { TimeStamp = 2000, Channel = 1, MsgId = 0x18DAF110, DLC = 2, Data = new byte[] { 0xAA, 0x55 }, Flags = CANFlags.IDE });
-            frames.Enqueue(new CanFdDataFrame { TimeStamp = 3000, Channel = 1, MsgId = 0x500, DLC = 24, Data = Enumerable.Range(0, 24).Select(i => (byte)i).ToArray() });
+            frames.Enqueue(new CanFdDataFrame { TimeStamp = 3000, Channel = 1, MsgId = 0x500, DLC = 12, Data = Enumerable.Range(0, 24).Select(i => (byte)i).ToArray() });
             frames.Enqueue(new CanErrorFrame { TimeStamp = 4000, Channel = 2, MsgId = 0x7FF, Ecc = CanErrorCode.CrcError });
             string[] files = { "first.asc", "second.blf", "third.asc" };
 
@@ -72,8 +74,53 @@ namespace CANLink_Jaldetia.Tests
                     Assert.Equal("Success to export file", Press(Export, files[i]));
             }
 
+            // The CAN FD line holds the DLC code (c) and the length; both files count channels from 1.
+            Assert.Contains(File.ReadLines(Path.Combine(folder, files[0])), line => line.Contains("CANFD   2") && line.Contains(" c 24 "));
+            Assert.Equal(1, BitConverter.ToUInt16(FirstBlfObject(Path.Combine(folder, files[1])), 32));
             Assert.Equal(frames.Select(Describe).ToArray(), Buffer.Select(Describe).ToArray());
             Assert.Equal(new[] { typeof(CanDataFrame), typeof(CanDataFrame), typeof(CanFdDataFrame), typeof(CanErrorFrame) }, Buffer.Select(f => f.GetType()).ToArray());
+        }
+
+        /// <summary>
+        /// The first object of a BLF file: its first log container (after the 144-byte file header
+        /// and the 32 bytes of the container's header) holds the objects zlib-compressed.
+        /// </summary>
+        private static byte[] FirstBlfObject(string path)
+        {
+            byte[] file = File.ReadAllBytes(path);
+            var objects = new MemoryStream();
+            // Two bytes of zlib header come before the deflate data.
+            using (var deflate = new DeflateStream(new MemoryStream(file, 144 + 32 + 2, file.Length - 178), CompressionMode.Decompress))
+            {
+                deflate.CopyTo(objects);
+            }
+            return objects.ToArray();
+        }
+
+        [Fact]
+        public void RecordSavesTheFramesOfARunToTheChosenFile()
+        {
+            string path = Path.Combine(folder, "record.blf");
+            var dashboard = Ui.Field<DashboardWidgets>(App.Main, "dashboardWidgets1");
+            Ui.Run(() =>
+            {
+                Ui.Field<BarButtonItem>(dashboard, "btnHome11").PerformClick();
+                Ui.Pump(200);
+                Ui.Field<BarButtonItem>(dashboard, "btnHome13").PerformClick();
+            });
+
+            App.WithDialogs(() => Ui.Field<BarButtonItem>(dashboard, "barRecordSetting").PerformClick(), dialog =>
+            {
+                Ui.Field<TextBox>(dialog, "txtFilePath").Text = path;
+                Ui.Field<ComboBox>(dialog, "cboFormat").SelectedItem = "BLF";
+                Ui.Field<Button>(dialog, "btnOK").PerformClick();
+            });
+
+            Assert.Equal("Success to record file", Program.quePushLog.LogMsg.Last().Msg);
+            var recorded = new FileDataParser().ImportLoggingFile(FileDataParser.FileFormat.BLF, path);
+            // The start's own frames carry 64 bytes past their DLC; a file keeps the DLC bytes.
+            Func<EventData, string> header = e => Describe(e).Substring(0, Describe(e).LastIndexOf(' '));
+            Assert.Equal(Buffer.Select(header).ToArray(), recorded.Select(header).ToArray());
         }
 
         [Fact]

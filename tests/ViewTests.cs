@@ -1,10 +1,10 @@
-using CANLink_Data.Classes;
 using CANLink_Jaldetia.Classes;
 using CANLink_Jaldetia.Dialogs;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using HPT.DataControl.Models;
-using HPT.DBCParser.Parsers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,18 +32,47 @@ namespace CANLink_Jaldetia.Tests
             return form;
         }
 
+        private static DashboardWidgets Dashboard
+        {
+            get { return Ui.Field<DashboardWidgets>(App.Main, "dashboardWidgets1"); }
+        }
+
+        private static void Close(params Document[] documents)
+        {
+            Array.ForEach(documents, Dashboard.Do_Document_Close);
+            Ui.Pump();
+        }
+
+        private static Func<TreeListNode, bool> Under(string parent, string name)
+        {
+            return n => n.GetDisplayText(0) == name && n.ParentNode.GetDisplayText(0) == parent;
+        }
+
         [Fact]
-        public void DataViewDecodesAddedSignalsAndPausesClearsAndRemoves()
+        public void DataCommandsAndPicksActOnlyInTheActiveDataWindow()
         {
             Ui.Run(() =>
             {
                 App.Start();
-                var view = new canData();
-                using (Host(view))
+                Document otherDocument = DocumentTests.Open("canData");
+                Document document = DocumentTests.Open("canData");
+                var view = (canData)document.Control;
+                var rows = view.DataWindowUIBuffer.GetDataBuffer();
+                var otherRows = ((canData)otherDocument.Control).DataWindowUIBuffer.GetDataBuffer();
+                try
                 {
-                    var rows = view.DataWindowUIBuffer.GetDataBuffer();
-                    myEvents.Fire_Add_SigData("VCU_VehicleSpeed");
-                    myEvents.Fire_Add_SigData("VCU_AccelPedal");
+                    // Data > Add opens one selector dialog, for the active window.
+                    int moreDialogs = 0;
+                    App.WithDialogs(() => Ui.Field<BarButtonItem>(Dashboard, "btnData15").PerformClick(), dialog =>
+                    {
+                        var selector = App.AllControls(dialog).OfType<dbMessageSelector>().Single();
+                        DoubleClick(selector, Under("Signal", "VCU_VehicleSpeed"));
+                        DoubleClick(selector, Under("Signal", "VCU_AccelPedal"));
+                        dialog.Close();
+                    }, dialog => { moreDialogs++; dialog.Close(); });
+                    Assert.Equal(0, moreDialogs);
+                    Assert.Equal(new[] { "VCU_VehicleSpeed", "VCU_AccelPedal" }, rows.Select(r => r.Name));
+                    Assert.Empty(otherRows);
 
                     Receive(1, 0x10, 0x27, 0, 50);
                     Receive(1, 0x20, 0x4E, 0, 60);
@@ -58,58 +87,77 @@ namespace CANLink_Jaldetia.Tests
                     Receive(1, 1);
                     Assert.Equal(1, rows[0].RawValue);
 
-                    Ui.Pump();
+                    Ui.Pump(400);
                     var grid = App.AllControls(view).OfType<DataGridView>().Single();
                     grid.CurrentCell = grid.Rows[1].Cells[0];
                     myEvents.Fire_Remove_Data();
                     Assert.Equal("VCU_VehicleSpeed", rows.Single().Name);
+                    myEvents.Fire_Document_Activate(otherDocument);
+                    myEvents.Fire_Clear();
+                    Assert.Single(rows);
+                    myEvents.Fire_Document_Activate(document);
                     myEvents.Fire_Clear();
                     Assert.Empty(rows);
                 }
-            });
-        }
-
-        [Fact]
-        public void GeneratorTransmitsAddedMessagesWithInitialValuesOnGeneratorStart()
-        {
-            Ui.Run(() =>
-            {
-                App.Start();
-                var view = new canGenerator();
-                var dashboard = Ui.Field<DashboardWidgets>(App.Main, "dashboardWidgets1");
-                using (Host(view))
+                finally
                 {
-                    var message = DBCController.Instance.GetDatabase(1).Messages.Single(m => m.Name == "VCU_Status");
-                    var signals = message.Signals.Select(s => new GeneratorSignalModel(message.ID, s.Name, s.InitialValue, s.StartBit, s.Length, s.Factor, s.Offset, s.Comment)).ToList();
-                    myEvents.Fire_Add_Message("VCU_Status", 1, 1, signals);
-                    Assert.Equal("0x1", view.MessageList.Single().ID);
-
-                    int frames = CoreController.Instance.DataControl.MainBuffer.Count;
-                    Ui.Field<DevExpress.XtraBars.BarButtonItem>(dashboard, "btnHome11").PerformClick();
-                    Ui.Field<DevExpress.XtraBars.BarButtonItem>(dashboard, "btnHome13").PerformClick();
-
-                    // The start's own test frames carry 64 bytes.
-                    var sent = CoreController.Instance.DataControl.MainBuffer.Skip(frames).Cast<CanDataFrame>().First(f => f.Data.Length == 8);
-                    Assert.Equal(new byte[] { 0x88, 0x13, 3, 50, 0, 0, 0, 0 }, sent.Data);
-                    Assert.Equal(0, sent.Channel);
+                    Close(document, otherDocument);
                 }
             });
         }
 
         [Fact]
-        public void GraphAddsAPointPerFrameOfTheSignalsMessage()
+        public void GeneratorTransmitsOnlyItsOwnPicksWithInitialValuesOnGeneratorStart()
         {
             Ui.Run(() =>
             {
                 App.Start();
-                var view = new canGraph();
-                using (Host(view))
+                Document firstDocument = DocumentTests.Open("canGenerator");
+                Document secondDocument = DocumentTests.Open("canGenerator");
+                var first = (canGenerator)firstDocument.Control;
+                try
                 {
-                    myEvents.Fire_Add_Signal("VCU_AccelPedal", "VCU_Status", 24, 8);
+                    DoubleClick(App.AllControls(first).OfType<dbMessageSelector>().Single(), Under("Message", "VCU_Status"));
+                    Assert.Equal("0x1", first.MessageList.Single().ID);
+                    Assert.Empty(((canGenerator)secondDocument.Control).MessageList);
+
+                    int frames = CoreController.Instance.DataControl.MainBuffer.Count;
+                    Ui.Field<BarButtonItem>(Dashboard, "btnHome11").PerformClick();
+                    Ui.Field<BarButtonItem>(Dashboard, "btnHome13").PerformClick();
+
+                    // The start's own test frames carry 64 bytes.
+                    var sent = CoreController.Instance.DataControl.MainBuffer.Skip(frames).Cast<CanDataFrame>().Single(f => f.Data.Length == 8);
+                    Assert.Equal(new byte[] { 0x88, 0x13, 3, 50, 0, 0, 0, 0 }, sent.Data);
+                    Assert.Equal(0, sent.Channel);
+                }
+                finally
+                {
+                    Close(firstDocument, secondDocument);
+                }
+            });
+        }
+
+        [Fact]
+        public void GraphAddsAPointPerFrameOfASignalPickedInItsOwnSelector()
+        {
+            Ui.Run(() =>
+            {
+                App.Start();
+                Document firstDocument = DocumentTests.Open("canGraph");
+                Document secondDocument = DocumentTests.Open("canGraph");
+                var first = (canGraph)firstDocument.Control;
+                try
+                {
+                    DoubleClick(App.AllControls(first).OfType<dbMessageSelector>().Single(), Under("Signal", "VCU_AccelPedal"));
+                    Assert.Empty(((canGraph)secondDocument.Control).Lines);
                     Receive(1, 0, 0, 0, 10);
                     Receive(0x100, 0, 0, 0, 99);
                     Receive(1, 0, 0, 0, 30);
-                    Assert.Equal(new List<int> { 10, 30 }, view.Lines["VCU_AccelPedal"]);
+                    Assert.Equal(new List<int> { 10, 30 }, first.Lines["VCU_AccelPedal"]);
+                }
+                finally
+                {
+                    Close(firstDocument, secondDocument);
                 }
             });
         }
@@ -123,6 +171,8 @@ namespace CANLink_Jaldetia.Tests
             TreeNode shown = Flatten(treeView.Nodes).Single(t => t.Tag == node);
             shown.EnsureVisible();
             var point = new System.Drawing.Point(shown.Bounds.Left + 5, shown.Bounds.Top + shown.Bounds.Height / 2);
+            // The press activates the document the selector is in, as a user's click does.
+            Ui.Call(treeView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, point.X, point.Y, 0));
             Ui.Call(selector, "treeList1_MouseDoubleClick", treeList, new MouseEventArgs(MouseButtons.Left, 2, point.X, point.Y, 0));
         }
 
@@ -132,15 +182,11 @@ namespace CANLink_Jaldetia.Tests
         }
 
         [Fact]
-        public void SelectorParsesHexIdsIgnoresGroupingRowsAndFiresOncePerDatabase()
+        public void SelectorParsesHexIdsAndIgnoresGroupingRows()
         {
             Ui.Run(() =>
             {
                 App.Start();
-                if (DBCController.Instance.GetDatabaseAll().Count < 2)
-                {
-                    DBCController.Instance.LoadDBCFile(App.DbcPath);
-                }
                 var ids = new List<uint>();
                 var names = new List<string>();
                 EventHandler_Add_Message onMessage = (name, channel, id, signals) => ids.Add(id);
@@ -152,18 +198,18 @@ namespace CANLink_Jaldetia.Tests
                     using (Host(new dbMessageSelector("canGenerator")))
                     {
                         var selector = (dbMessageSelector)Application.OpenForms.Cast<Form>().Last().Controls[0];
-                        DoubleClick(selector, n => n.GetDisplayText(0) == "BMS_PackInfo" && n.ParentNode.GetDisplayText(0) == "Message");
+                        DoubleClick(selector, Under("Message", "BMS_PackInfo"));
                         DoubleClick(selector, n => n.GetDisplayText(0) == "Message");
                     }
-                    Assert.Equal(new uint[] { 0x100, 0x100 }, ids);
+                    Assert.Equal(new uint[] { 0x100 }, ids);
 
                     using (Host(new dbMessageSelector("canData")))
                     {
                         var selector = (dbMessageSelector)Application.OpenForms.Cast<Form>().Last().Controls[0];
-                        DoubleClick(selector, n => n.GetDisplayText(0) == "BMS_SOC" && n.ParentNode.GetDisplayText(0) == "Signal");
+                        DoubleClick(selector, Under("Signal", "BMS_SOC"));
                         DoubleClick(selector, n => n.GetDisplayText(0) == "Signal");
                     }
-                    Assert.Equal(new[] { "BMS_SOC", "BMS_SOC" }, names);
+                    Assert.Equal(new[] { "BMS_SOC" }, names);
                 }
                 finally
                 {

@@ -1,8 +1,10 @@
+using CANLink_Data.UI.Models;
 using HPT.CAN;
 using HPT.DataControl;
 using HPT.DataControl.Models;
 using HPT.Enums;
 using HPT.HpApi;
+using System;
 
 namespace CANLink_Jaldetia.Classes
 {
@@ -36,7 +38,8 @@ namespace CANLink_Jaldetia.Classes
         }
 
         /// <summary>
-        /// Runs once; later calls keep the existing subscriptions.
+        /// Runs once (Program.Main, so the timer events find their subscriber from the first
+        /// Start); later calls keep the existing subscriptions.
         /// </summary>
         public void Initialize()
         {
@@ -46,6 +49,26 @@ namespace CANLink_Jaldetia.Classes
             parseData = new ParseData();
             myEvents.event_receive_can_message += Receive_Can_Message;
             DataControl.EventDataReceived += BusUIBuffer.OnEventData;
+
+            frm1.Datatimer.Interval = 1000;
+            frm1.Datatimer.Tick += Datatimer_Tick;
+            myEvents.event_timer_start += frm1.Datatimer.Start;
+            myEvents.event_timer_stop += frm1.Datatimer.Stop;
+        }
+
+        /// <summary>
+        /// Once a second while communication runs: shows the bus statistics of the second that
+        /// ended, then starts its per-second counters and bit totals again from zero.
+        /// </summary>
+        private void Datatimer_Tick(object sender, EventArgs e)
+        {
+            BusUIBuffer.OnUpdateBusStatistics();
+            foreach (BusStatisticsModel.BusDatas bus in BusUIBuffer.busData)
+            {
+                bus.StdAvrTxMsg = bus.StdAvrRxMsg = bus.StdAvrRemoteTxMsg = bus.StdAvrRemoteRxMsg = 0;
+                bus.ExtAvrTxMsg = bus.ExtAvrRxMsg = bus.ExtAvrRemoteTxMsg = bus.ExtAvrRemoteRxMsg = 0;
+                bus.ErrorMsgAvr = bus.BitLengthTotalTx = bus.BitLengthTotalRx = bus.BitLengthTotalErr = 0;
+            }
         }
 
         public bool DriverSetups(int mode)

@@ -78,7 +78,10 @@ namespace DevExpress.XtraGrid
                 }
                 else
                 {
+                    string filter = (value as DataView)?.RowFilter;
                     binding.DataSource = value;
+                    // Mono's BindingSource puts its own filter on a view, so it gets the view's.
+                    binding.Filter = filter;
                 }
             }
         }
@@ -132,6 +135,11 @@ namespace DevExpress.XtraGrid
                 shown.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
                 column.Shown = shown;
                 grid.Columns.Add(shown);
+            }
+            // As with column auto width, the columns take the whole width: the last one fills it.
+            if (grid.Columns.Count > 0)
+            {
+                grid.Columns[grid.Columns.Count - 1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             }
         }
 

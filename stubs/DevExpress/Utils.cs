@@ -248,14 +248,20 @@ namespace DevExpress.Data
 {
     /// <summary>
     /// Shows a list that may change on any thread. A bound control gets a copy of the list taken
-    /// on its own thread; changes set a flag and post one refresh, so a flood of changes costs one
-    /// copy per message loop turn.
+    /// on its own thread; changes only set a flag, and a UI timer refreshes the bound controls at
+    /// most four times a second.
     /// </summary>
     public class RealTimeSource : Component
     {
         private object dataSource;
         private readonly List<KeyValuePair<Control, Action>> views = new List<KeyValuePair<Control, Action>>();
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 250 };
         private int pending;
+
+        public RealTimeSource()
+        {
+            timer.Tick += OnTick;
+        }
 
         public object DataSource
         {
@@ -340,7 +346,8 @@ namespace DevExpress.Data
                 views.RemoveAll(v => v.Key == view);
                 views.Add(new KeyValuePair<Control, Action>(view, refresh));
             }
-            view.HandleCreated += (s, e) => Post();
+            view.HandleCreated += (s, e) => pending = 1;
+            timer.Start();
         }
 
         internal void Detach(Control view)
@@ -353,44 +360,29 @@ namespace DevExpress.Data
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            Post();
+            pending = 1;
         }
 
-        private void Post()
+        private void OnTick(object sender, EventArgs e)
         {
-            if (System.Threading.Interlocked.Exchange(ref pending, 1) == 1)
-            {
-                return;
-            }
             KeyValuePair<Control, Action>[] targets;
             lock (views)
             {
+                views.RemoveAll(v => v.Key.IsDisposed);
                 targets = views.ToArray();
             }
-            Control any = targets.Select(v => v.Key).FirstOrDefault(c => c.IsHandleCreated && !c.IsDisposed);
-            if (any == null)
+            if (targets.Length == 0)
             {
-                // Nothing is on screen yet; the view refreshes when its handle is created.
-                pending = 0;
+                timer.Stop();
                 return;
             }
-            try
+            if (System.Threading.Interlocked.Exchange(ref pending, 0) == 0)
             {
-                any.BeginInvoke((Action)(() =>
-                {
-                    pending = 0;
-                    foreach (var v in targets)
-                    {
-                        if (!v.Key.IsDisposed)
-                        {
-                            v.Value();
-                        }
-                    }
-                }));
+                return;
             }
-            catch (InvalidOperationException)
+            foreach (var v in targets.Where(v => v.Key.IsHandleCreated))
             {
-                pending = 0;
+                v.Value();
             }
         }
     }

@@ -55,11 +55,11 @@ namespace CANLink_Data.UI.Models
         public byte[] Data { get; set; }
 
         /// <summary>
-        /// The payload as hex text, e.g. "01 A0 FF".
+        /// The DLC bytes of the payload as hex text, e.g. "01 A0 FF".
         /// </summary>
         public string DataText
         {
-            get { return Data == null ? "" : BitConverter.ToString(Data).Replace("-", " "); }
+            get { return Data == null ? "" : BitConverter.ToString(Data, 0, Math.Min(DLC, Data.Length)).Replace("-", " "); }
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 // Stand-in for the maker's HPT BLF library: writing and reading BLF binary logs.
 // Layout: a 144-byte "LOGG" file header, then "LOBJ" objects (version 1 headers), each padded
-// by its size modulo 4. CompressFile packs the objects into log containers (object type 10)
-// compressed with zlib.
+// by its size modulo 4; channels count from 1 in the file, as in ASC. CompressFile packs the
+// objects into log containers (object type 10) compressed with zlib.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -195,14 +195,14 @@ namespace HPT.BLF
             switch (obj)
             {
                 case CanMessage msg:
-                    p.Write(msg.Channel);
+                    p.Write((ushort)(msg.Channel + 1));
                     p.Write(msg.Flags);
                     p.Write(msg.DLC);
                     p.Write((uint)msg.Id);
                     p.Write(Fixed(msg.Data, 8));
                     break;
                 case CanErrorFrameExt err:
-                    p.Write(err.Channel);
+                    p.Write((ushort)(err.Channel + 1));
                     p.Write((ushort)0);              // length
                     p.Write(err.Flags);
                     p.Write(err.Ecc);
@@ -217,7 +217,7 @@ namespace HPT.BLF
                     break;
                 case CanFdMessage64 fd:
                     byte[] fdData = Fixed(fd.Data, Math.Min(fd.Data?.Length ?? 0, 64));
-                    p.Write(fd.Channel);
+                    p.Write((byte)(fd.Channel + 1));
                     p.Write(fd.Dlc);
                     p.Write((byte)fdData.Length);   // valid data bytes
                     p.Write((byte)0);                // tx count
@@ -236,7 +236,7 @@ namespace HPT.BLF
                     break;
                 case CanFdErrorFrame64 fdErr:
                     byte[] errData = Fixed(fdErr.Data, Math.Min(fdErr.Data?.Length ?? 0, 64));
-                    p.Write(fdErr.Channel);
+                    p.Write((byte)(fdErr.Channel + 1));
                     p.Write(fdErr.Dlc);
                     p.Write((byte)errData.Length);  // valid data bytes
                     p.Write(fdErr.Ecc);
@@ -288,7 +288,7 @@ namespace HPT.BLF
                 byte dlc = b[at + 3];
                 obj = new CanMessage
                 {
-                    Channel = BitConverter.ToUInt16(b, at),
+                    Channel = (ushort)(BitConverter.ToUInt16(b, at) - 1),
                     Flags = b[at + 2],
                     DLC = dlc,
                     Id = BitConverter.ToInt32(b, at + 4),
@@ -297,14 +297,14 @@ namespace HPT.BLF
             }
             else if (type == BLFObjectType.BL_CAN_ERROR && payload >= 4)
             {
-                obj = new CanErrorFrameExt { Channel = BitConverter.ToUInt16(b, at) };
+                obj = new CanErrorFrameExt { Channel = (ushort)(BitConverter.ToUInt16(b, at) - 1) };
             }
             else if (type == BLFObjectType.BL_CAN_ERROR_EXT && payload >= 32)
             {
                 byte dlc = b[at + 10];
                 obj = new CanErrorFrameExt
                 {
-                    Channel = BitConverter.ToUInt16(b, at),
+                    Channel = (ushort)(BitConverter.ToUInt16(b, at) - 1),
                     Flags = BitConverter.ToUInt32(b, at + 4),
                     Ecc = b[at + 8],
                     Position = b[at + 9],
@@ -317,7 +317,7 @@ namespace HPT.BLF
             {
                 obj = new CanFdMessage64
                 {
-                    Channel = b[at],
+                    Channel = (byte)(b[at] - 1),
                     Dlc = b[at + 1],
                     Id = BitConverter.ToInt32(b, at + 4),
                     Flags = BitConverter.ToUInt32(b, at + 12),
@@ -331,7 +331,7 @@ namespace HPT.BLF
             {
                 obj = new CanFdErrorFrame64
                 {
-                    Channel = b[at],
+                    Channel = (byte)(b[at] - 1),
                     Dlc = b[at + 1],
                     Ecc = b[at + 3],
                     Flags = BitConverter.ToUInt16(b, at + 4),
