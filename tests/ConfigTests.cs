@@ -38,7 +38,6 @@ namespace CANLink_Jaldetia.Tests
                 App.WithDialogs(() => App.Main.CreateNewFile(), App.Press("No"));
                 Assert.Equal(500, cfg.HardwareCFG.CANHardwares[1].Baudrate);
                 Assert.True(cfg.BusStatisticCFG.ErrorFrame);
-                Assert.Equal(new[] { "CAN 0", "CAN 1" }, NetworkChannels());
 
                 App.WithDialogs(() => App.Main.OpenFile(), App.ChooseFile(path));
                 Assert.Equal(250, cfg.HardwareCFG.CANHardwares[1].Baudrate);
@@ -50,6 +49,7 @@ namespace CANLink_Jaldetia.Tests
             {
                 App.WithDialogs(() => App.Main.CreateNewFile(), App.Press("No"));
             }
+            Assert.Equal(new[] { "CAN 0", "CAN 1" }, NetworkChannels());
         }
 
         [Fact]
