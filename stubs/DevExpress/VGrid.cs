@@ -79,8 +79,6 @@ namespace DevExpress.XtraVerticalGrid
         {
             PropertyDescriptorCollection properties = realTime != null ? realTime.ItemProperties : ListBindingHelper.GetListItemProperties(dataSource);
             int columns = records.Count + 1;
-            // The rows are rebuilt, so the scroll position is put back afterwards.
-            int top = grid.FirstDisplayedScrollingRowIndex;
             grid.Rows.Clear();
             if (grid.ColumnCount != columns)
             {
@@ -105,10 +103,6 @@ namespace DevExpress.XtraVerticalGrid
                     grid.Rows[index].DefaultCellStyle.Font = new Font(grid.Font, FontStyle.Bold);
                     grid.Rows[index].DefaultCellStyle.BackColor = SystemColors.Control;
                 }
-            }
-            if (top > 0 && top < grid.RowCount)
-            {
-                grid.FirstDisplayedScrollingRowIndex = top;
             }
         }
 
