@@ -1,9 +1,9 @@
 using CANLink_Data.UI.Models;
 using CANLink_Jaldetia.Classes;
-using HPT.Configs;
-using HPT.DataControl.Models;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
+using HPT.Configs;
+using HPT.DataControl.Models;
 using HPT.HpApi;
 using System;
 using System.Data;
