@@ -59,6 +59,9 @@ namespace CANLink_Jaldetia.Tests
                 }
 
                 Assert.False(HpDevice.Instance.IsStarted);
+                // Stop shows the totals once more, with the frames of its last part-second.
+                var bus = BusBufferCtrl.Instance.busData[1];
+                Assert.Equal(bus.StdCountTxMsg + bus.StdCountRxMsg + bus.StdCountRemoteTxMsg + bus.StdCountRemoteRxMsg, BusBufferCtrl.Instance.BusLoadList[1].StandardCount);
                 var output = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(dashboard, "gridControl1").DataSource;
                 Assert.Equal("HW has disconnected.", output.Rows[output.Rows.Count - 1][3]);
                 string log = File.ReadAllText(Path.Combine(App.RepoRoot, "LogMessage.txt"));

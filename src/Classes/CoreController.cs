@@ -54,6 +54,7 @@ namespace CANLink_Jaldetia.Classes
             frm1.Datatimer.Tick += Datatimer_Tick;
             myEvents.event_timer_start += frm1.Datatimer.Start;
             myEvents.event_timer_stop += frm1.Datatimer.Stop;
+            myEvents.event_timer_stop += BusUIBuffer.OnUpdateBusStatistics;
         }
 
         /// <summary>

@@ -79,7 +79,13 @@ namespace DevExpress.XtraVerticalGrid
         {
             PropertyDescriptorCollection properties = realTime != null ? realTime.ItemProperties : ListBindingHelper.GetListItemProperties(dataSource);
             int columns = records.Count + 1;
-            grid.Rows.Clear();
+            List<BaseRow> rows = Rows.VisibleRows().ToList();
+            // While the same rows show, the values change in place, which keeps the first shown row and column.
+            bool same = grid.RowCount == rows.Count && grid.ColumnCount == columns;
+            if (!same)
+            {
+                grid.Rows.Clear();
+            }
             if (grid.ColumnCount != columns)
             {
                 grid.Columns.Clear();
@@ -88,8 +94,9 @@ namespace DevExpress.XtraVerticalGrid
                     grid.Columns.Add("c" + i, "");
                 }
             }
-            foreach (BaseRow row in Rows.VisibleRows())
+            for (int r = 0; r < rows.Count; r++)
             {
+                BaseRow row = rows[r];
                 var cells = new object[columns];
                 cells[0] = row.Properties.Caption;
                 PropertyDescriptor property = row is EditorRow && row.Properties.FieldName != null ? properties.Find(row.Properties.FieldName, false) : null;
@@ -97,12 +104,21 @@ namespace DevExpress.XtraVerticalGrid
                 {
                     cells[i] = property.GetValue(records[i - 1]);
                 }
+                if (same)
+                {
+                    grid.Rows[r].SetValues(cells);
+                    continue;
+                }
                 int index = grid.Rows.Add(cells);
                 if (row is CategoryRow)
                 {
                     grid.Rows[index].DefaultCellStyle.Font = new Font(grid.Font, FontStyle.Bold);
                     grid.Rows[index].DefaultCellStyle.BackColor = SystemColors.Control;
                 }
+            }
+            if (same)
+            {
+                BestFit();
             }
         }
 
