@@ -34,6 +34,17 @@ namespace CANLink_Jaldetia {
       // real CCRC Table
       static ushort[] crc_table = new ushort[256];
 
+      // CAN CRC-15 (polynomial 0x4599) of each value of the register's top 8 bits
+      static BusBufferCtrl() {
+         for(int i = 0; i < 256; i++) {
+            int crc = i << 7;
+            for(int bit = 0; bit < 8; bit++) {
+               crc = ((crc & 0x4000) != 0) ? (crc << 1) ^ 0x4599 : crc << 1;
+            }
+            crc_table[i] = (ushort)(crc & 0x7FFF);
+         }
+      }
+
       // 가상 BusLoad Buffer
       public List<BusStatisticsModel.BusDatas> busData = new List<BusStatisticsModel.BusDatas>(Enumerable.Range(0, 32).Select(_ => new BusStatisticsModel.BusDatas())); //32channel
 
@@ -96,6 +107,8 @@ namespace CANLink_Jaldetia {
          switch(ev.Type) {
             case EventType.CAN: {
                busData[can.Channel].ProtocolType = "CAN";
+               // DLC codes 9 to 15 of classic CAN mean 8 bytes.
+               nReal_DataLength = Math.Min(nReal_DataLength, 8);
                if(can.IsError == false) {
                   IsNotError(can, ref ext, ref nReal_DataLength);
                   BitLength_CAN(ev, can, out crc, out BitLength, ext, in_frame, out stuff, nReal_DataLength);
@@ -245,7 +258,7 @@ namespace CANLink_Jaldetia {
 
          crc = Convert.ToUInt16(make_inframe(can.MsgId, can.DLC, can.Flags, can.Data, in_frame, ev));
          private_crc = crc;
-         stuff = Check_Stuff_Frame(can.DLC, can.Flags, in_frame, private_crc);
+         stuff = Check_Stuff_Frame(nReal_DataLength, can.Flags, in_frame, private_crc);
          // Example: a standard 8-byte frame gives 10+15+64+19+0+3 = 111 bits before stuffing;
          // extended adds 20, giving 131.
          real_frame_len = 10 + 15 + (nReal_DataLength * 8) + 19 + ext * 20 + 3;
@@ -355,45 +368,44 @@ namespace CANLink_Jaldetia {
 
       // Stuff Bit 검토
       private int Check_Stuff_Frame(int dlc, CANFlags flag, byte[] in_frame, int crc) {
-         // ref_ and count are passed by value, so each byte's bit run restarts, and runs that span
-         // byte boundaries are not counted.
+         // ref_ and count are passed by reference, so a bit run goes on across byte boundaries.
          int ref_ = -1, count = 0, stuff_length = 0;
 
          if(!flag.HasFlag(CANFlags.IDE)) {
             // The start bit skips leading bits of the first byte that are not frame bits: 5 for
             // standard, 1 for extended.
-            stuff_length += Check_Stuff_Byte(in_frame[0], ref_, count, 5);
-            stuff_length += Check_Stuff_Byte(in_frame[1], ref_, count, 0);
-            stuff_length += Check_Stuff_Byte(in_frame[2], ref_, count, 0);
+            stuff_length += Check_Stuff_Byte(in_frame[0], ref ref_, ref count, 5);
+            stuff_length += Check_Stuff_Byte(in_frame[1], ref ref_, ref count, 0);
+            stuff_length += Check_Stuff_Byte(in_frame[2], ref ref_, ref count, 0);
             if(!flag.HasFlag(CANFlags.RTR)) {
                for(int i = 0; i < dlc; i++) {
-                  stuff_length += Check_Stuff_Byte(in_frame[3 + i], ref_, count, 0);
+                  stuff_length += Check_Stuff_Byte(in_frame[3 + i], ref ref_, ref count, 0);
                }
             }
             // Starting the CRC high byte at bit 1 counts only its lower 15 bits.
-            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc >> 8), ref_, count, 1);
-            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc & 0xFF), ref_, count, 0);
+            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc >> 8), ref ref_, ref count, 1);
+            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc & 0xFF), ref ref_, ref count, 0);
             return stuff_length;
          } else if(flag.HasFlag(CANFlags.IDE)) {
-            stuff_length += Check_Stuff_Byte(in_frame[0], ref_, count, 1);
-            stuff_length += Check_Stuff_Byte(in_frame[1], ref_, count, 0);
-            stuff_length += Check_Stuff_Byte(in_frame[2], ref_, count, 0);
-            stuff_length += Check_Stuff_Byte(in_frame[3], ref_, count, 0);
-            stuff_length += Check_Stuff_Byte(in_frame[4], ref_, count, 0);
+            stuff_length += Check_Stuff_Byte(in_frame[0], ref ref_, ref count, 1);
+            stuff_length += Check_Stuff_Byte(in_frame[1], ref ref_, ref count, 0);
+            stuff_length += Check_Stuff_Byte(in_frame[2], ref ref_, ref count, 0);
+            stuff_length += Check_Stuff_Byte(in_frame[3], ref ref_, ref count, 0);
+            stuff_length += Check_Stuff_Byte(in_frame[4], ref ref_, ref count, 0);
             if(!flag.HasFlag(CANFlags.RTR)) {
                for(int i = 0; i < dlc; i++) {
-                  stuff_length += Check_Stuff_Byte(in_frame[5 + i], ref_, count, 0);
+                  stuff_length += Check_Stuff_Byte(in_frame[5 + i], ref ref_, ref count, 0);
                }
             }
-            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc >> 8), ref_, count, 1);
-            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc & 0xFF), ref_, count, 0);
+            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc >> 8), ref ref_, ref count, 1);
+            stuff_length += Check_Stuff_Byte(Convert.ToByte(crc & 0xFF), ref ref_, ref count, 0);
             return stuff_length;
          }
          return 0;
       }
 
       // Stuff Bit 검토
-      private int Check_Stuff_Byte(byte in_frame, int ref_, int count, int startbit) {
+      private int Check_Stuff_Byte(byte in_frame, ref int ref_, ref int count, int startbit) {
          int stuff_count = 0;
          for(int i = startbit; i < 8; i++) {
             // ref_ starts at -1, so (ref_ & 1) is 1 and a leading 1 bit counts as a continued run.

@@ -584,10 +584,7 @@ namespace CANLink_Jaldetia
 
         void Active_Data_Buttons(bool activate)
         {
-            // This writes the same isActive field as Change_Play_Buttons, so whichever of the two
-            // methods is called last decides the toggle behaviour in chkHome11_ItemClick.
-            isActive = activate;
-            this.btnData12.Enabled = isActive;
+            this.btnData12.Enabled = activate;
         }
 
         #endregion

@@ -33,9 +33,8 @@ internal class GetForm {
       }
       // 안에 있는 Widget 폼이 어떤 폼인지 보고 그 Widget 폼을 가지고 있는 Document를 제일 부모로 넘김
       if(parent as WidgetsHost != null) {
-         // The active document's form is returned, not the control's own form, so a widget reports
-         // the document that hosts it.
-         return (parent as WidgetsHost).ActiveDocument.Form;
+         // The active document's form is returned, or null when no document is active.
+         return (parent as WidgetsHost).ActiveDocument?.Form;
       }
       return GetParentDocumentForm(parent.Parent);
    }

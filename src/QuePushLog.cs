@@ -28,10 +28,11 @@ namespace CANLink_Jaldetia
             LogMsg.Add(m_logdata);
             // The file is appended to, not overwritten, and is opened and closed on every message.
             // The relative path resolves against the process working directory.
-            StreamWriter SW = new StreamWriter(textfile, true, Encoding.Default);
-            SW.WriteLine(time + "\t\t" + msg);
-            SW.Flush();
-            SW.Close();
+            using (StreamWriter SW = new StreamWriter(textfile, true, Encoding.Default))
+            {
+                SW.WriteLine(time + "\t\t" + msg);
+                SW.Flush();
+            }
             // Log_count only grows and is never reset, so once it passes 10 every new entry drops
             // the oldest one. Example: the 11th entry removes the 1st and leaves 10 in LogMsg.
             if (Log_count > 10)

@@ -121,6 +121,7 @@ namespace CANLink_Jaldetia
             myEvents.event_resume_data -= Resume_Data;
             myEvents.event_pause_data -= Pause_Data;
             myEvents.event_open_config -= Open_Config;
+            dataWindowUIBuffer.ReleaseBackgroundWorker();
         }
     }
 }

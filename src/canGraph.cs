@@ -95,6 +95,7 @@ namespace CANLink_Jaldetia
         {
             CoreController.Instance.DataControl.EventDataReceived -= OnEventData;
             myEvents.event_add_signal -= Add_Signal;
+            dataWindowUIBuffer.ReleaseBackgroundWorker();
         }
     }
 }

@@ -691,8 +691,13 @@ namespace CANLink_Jaldetia
         public void CreateNewFile()
         {
             var cfg = CFGControl.Instance;
-            // Only Yes saves first. No and Cancel both still reset to the defaults.
-            if (MessageBox.Show("Save the Configuration?", "Xlink", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information) == DialogResult.Yes)
+            // Yes saves first, No only resets to the defaults, and Cancel keeps the configuration.
+            DialogResult answer = MessageBox.Show("Save the Configuration?", "Xlink", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
+            if (answer == DialogResult.Cancel)
+            {
+                return;
+            }
+            if (answer == DialogResult.Yes)
             {
                 SaveFile();
                 myEvents.Fire_Log_Msg(DateTime.Now.ToString("HH:mm:ss"), "New file created");

@@ -51,6 +51,11 @@ namespace CANLink_Jaldetia.Tests
                     var rows = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToList()).ToList();
                     Assert.Contains(rows, r => r.Contains("VCU_Status") && r.Contains("01 02 03 04 05 06 07 08"));
                     Assert.Contains(rows, r => r.Contains("VCU_Status") && r.Last().Length == 2);
+
+                    // The data buttons leave the play button's toggle alone: a second press pauses.
+                    myEvents.Fire_Active_Data_Buttons(false);
+                    Ui.Field<BarButtonItem>(dashboard, "btnHome11").PerformClick();
+                    Assert.False(HpDevice.Instance.IsStarted);
                 }
                 finally
                 {
@@ -148,6 +153,14 @@ namespace CANLink_Jaldetia.Tests
             Assert.Equal(1, counts.ExtCountRemoteRxMsg);
             Assert.Equal(1, counts.ErrorMsgTotal);
             Assert.Equal(20, counts.BitLengthTotalErr);
+        }
+
+        [Fact]
+        public void ClassicFrameBitsCountTheStuffBitsUpToTheCrc()
+        {
+            // ID 0x123 with 8 zero bytes: 111 frame bits and 14 stuff bits from SOF through the
+            // CRC-15 (0x44E); runs of equal bits go on across bytes.
+            Assert.Equal(125, Count(Frame(CANFlags.None, CANDirection.RX)).BitLengthTotalRx);
         }
 
         [Fact]

@@ -44,6 +44,9 @@ namespace CANLink_Jaldetia.Tests
                 Assert.False(cfg.BusStatisticCFG.ErrorFrame);
                 Assert.Equal(DateTime.Now.Year, cfg.InfoCFG.Year);
                 Assert.Equal(new[] { "CAN 0", "CAN 1", "CAN 2" }, NetworkChannels());
+
+                App.WithDialogs(() => App.Main.CreateNewFile(), App.Press("Cancel"));
+                Assert.Equal(250, cfg.HardwareCFG.CANHardwares[1].Baudrate);
             }
             finally
             {

@@ -50,17 +50,17 @@ namespace CANLink_Jaldetia.Tests
         private static string Describe(EventData e)
         {
             var f = (CanDataFrame)e;
-            return $"{f.Type} {f.TimeStamp} ch{f.Channel} {f.MsgId:X} {f.DLC} {BitConverter.ToString(f.Data)}";
+            return $"{f.Type} {f.Direction} {f.TimeStamp} ch{f.Channel} {f.MsgId:X} {f.DLC} {BitConverter.ToString(f.Data)}";
         }
 
         [Fact]
         public void AscToBlfToAscThroughImportAndExportKeepsEveryFrame()
         {
             var frames = new EventBuffer<EventData>();
-            frames.Enqueue(new CanDataFrame { TimeStamp = 1000, Channel = 0, MsgId = 0x123, DLC = 8, Data = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 } });
+            frames.Enqueue(new CanDataFrame { TimeStamp = 1000, Channel = 0, MsgId = 0x123, Direction = CANDirection.TX, DLC = 8, Data = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 } });
             frames.Enqueue(new CanDataFrame { TimeStamp = 2000, Channel = 1, MsgId = 0x18DAF110, DLC = 2, Data = new byte[] { 0xAA, 0x55 }, Flags = CANFlags.IDE });
             frames.Enqueue(new CanFdDataFrame { TimeStamp = 3000, Channel = 1, MsgId = 0x500, DLC = 12, Data = Enumerable.Range(0, 24).Select(i => (byte)i).ToArray() });
-            frames.Enqueue(new CanErrorFrame { TimeStamp = 4000, Channel = 2, MsgId = 0x7FF, Ecc = CanErrorCode.CrcError });
+            frames.Enqueue(new CanErrorFrame { TimeStamp = 4000, Channel = 2, MsgId = 0x7FF, Direction = CANDirection.TX, Ecc = CanErrorCode.CrcError });
             string[] files = { "first.asc", "second.blf", "third.asc" };
 
             Buffer = frames;

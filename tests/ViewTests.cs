@@ -5,9 +5,11 @@ using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using HPT.DataControl.Models;
+using HPT.DBCParser;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -54,6 +56,7 @@ namespace CANLink_Jaldetia.Tests
             Ui.Run(() =>
             {
                 App.Start();
+                int workerHandlers = WorkerStartHandlers();
                 Document otherDocument = DocumentTests.Open("canData");
                 Document document = DocumentTests.Open("canData");
                 var view = (canData)document.Control;
@@ -103,7 +106,15 @@ namespace CANLink_Jaldetia.Tests
                 {
                     Close(document, otherDocument);
                 }
+                // Closed data windows let go of the shared refresh worker's events.
+                Assert.Equal(workerHandlers, WorkerStartHandlers());
             });
+        }
+
+        private static int WorkerStartHandlers()
+        {
+            var handlers = (Delegate)typeof(myEvents).GetField("StartBackgroundWorkerEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return handlers?.GetInvocationList().Length ?? 0;
         }
 
         [Fact]
@@ -215,6 +226,49 @@ namespace CANLink_Jaldetia.Tests
                 {
                     myEvents.event_add_message -= onMessage;
                     myEvents.event_add_sigdata -= onSignal;
+                }
+            });
+        }
+
+        [Fact]
+        public void SelectorFiresOnceForTheRowsOwnDatabaseAndMessage()
+        {
+            Ui.Run(() =>
+            {
+                App.Start();
+                // A second database whose two messages both hold a signal named Speed.
+                var other = new Dbc() { DBCName = "other", ChannelIndex = 2 };
+                foreach (uint id in new uint[] { 0x10, 0x20 })
+                {
+                    var message = new HPT.DBCParser.Models.Message() { ID = id, Name = "M" + id, Transmitter = "VCU" };
+                    message.Signals.Add(new HPT.DBCParser.Models.Signal() { Name = "Speed", StartBit = (int)id, Length = 8 });
+                    other.Messages.Add(message);
+                }
+                var rows = new Dictionary<string, Func<TreeListNode, bool>>() { ["canGenerator"] = Under("Message", "M16"), ["canGraph"] = Under("M16", "Speed") };
+                var messages = new List<string>();
+                var signals = new List<string>();
+                EventHandler_Add_Message onMessage = (name, channel, id, list) => messages.Add($"{name} {channel} {string.Join(",", list.Select(l => l.Name))}");
+                EventHandler_Add_Signal onSignal = (signal, message, startBit, length) => signals.Add($"{signal} {message} {startBit}");
+                myEvents.event_add_message += onMessage;
+                myEvents.event_add_signal += onSignal;
+                try
+                {
+                    foreach (var row in rows)
+                    {
+                        var selector = new dbMessageSelector(row.Key);
+                        selector.dbcs = selector.dbcs.Concat(new[] { other }).ToList();
+                        using (Host(selector))
+                        {
+                            DoubleClick(selector, n => n.RootNode.GetDisplayText(0) == "other" && row.Value(n));
+                        }
+                    }
+                    Assert.Equal(new[] { "M16 2 Speed" }, messages);
+                    Assert.Equal(new[] { "Speed M16 16" }, signals);
+                }
+                finally
+                {
+                    myEvents.event_add_message -= onMessage;
+                    myEvents.event_add_signal -= onSignal;
                 }
             });
         }

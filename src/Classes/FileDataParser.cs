@@ -258,7 +258,8 @@ namespace CANLink_Jaldetia.Classes
                         DLC = errorFrame.Dlc,
                         Flags = (CANFlags)(byte)errorFrame.Flags,
                         Data = errorFrame.Data,
-                        Ecc = (CanErrorCode)errorFrame.Ecc
+                        Ecc = (CanErrorCode)errorFrame.Ecc,
+                        Direction = (CANDirection)(errorFrame.Flags & 1)
                     };
                     break;
                 case BLFObjectType.BL_CAN_MESSAGE_64:

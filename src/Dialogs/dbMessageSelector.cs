@@ -80,14 +80,10 @@ namespace CANLink_Jaldetia.Dialogs
                     // nothing.
                     if (uint.TryParse(hexValue, System.Globalization.NumberStyles.HexNumber, null, out uint result))
                     {
-                        // The list is shared across databases in this loop and is passed by
-                        // reference, so each generator event carries every signal gathered so far,
-                        // not just that database's.
                         GeneratorSignalList.Clear();
-                        // The event fires once per loaded database, not once per match, so with
-                        // several databases the caller gets one event from each, including ones
-                        // where nothing matched.
-                        foreach (Dbc dbc in dbcs)
+                        // Only the database whose tree holds the row: each database has one root
+                        // row, in the order of dbcs.
+                        foreach (Dbc dbc in dbcs.Skip(tl.Nodes.ToList().IndexOf(hitInfo.Node.RootNode)).Take(1))
                         {
                             switch (callerName)
                             {
@@ -129,10 +125,9 @@ namespace CANLink_Jaldetia.Dialogs
                                     {
                                         foreach (var signal in message.Signals)
                                         {
-                                            // Signals are matched by name only, and the last match
-                                            // wins, so a signal name repeated across messages
-                                            // resolves to the last message that holds it.
-                                            if (signal.Name.ToString() == tl.GetFocusedRowCellValue("Name").ToString())
+                                            // The row's ID picks the message when a signal name
+                                            // is repeated across messages.
+                                            if (signal.Name.ToString() == tl.GetFocusedRowCellValue("Name").ToString() && message.ID == result)
                                             {
                                                 messageName = message.Name.ToString();
                                                 signalName = signal.Name.ToString();

@@ -37,12 +37,20 @@ namespace CANLink_Jaldetia.Classes.UI
 
         private void InitializeBackgroundWorker()
         {
-            // Data_bw is static while these handlers are bound to this instance, so each new
-            // buffer adds another set of handlers to the shared worker.
+            // Data_bw is static while these handlers are bound to this instance, so the view that
+            // owns the buffer takes them off again through ReleaseBackgroundWorker.
             Data_bw.DoWork += Data_bw_DoWork;
             Data_bw.RunWorkerCompleted += Data_bw_RunWorkerCompleted;
             myEvents.StartBackgroundWorkerEvent += StartBackgroundWorker;
             myEvents.StopBackgroundWorkerEvent += StopBackgroundWorker;
+        }
+
+        public void ReleaseBackgroundWorker()
+        {
+            Data_bw.DoWork -= Data_bw_DoWork;
+            Data_bw.RunWorkerCompleted -= Data_bw_RunWorkerCompleted;
+            myEvents.StartBackgroundWorkerEvent -= StartBackgroundWorker;
+            myEvents.StopBackgroundWorkerEvent -= StopBackgroundWorker;
         }
 
         private EventData storedEventData;
