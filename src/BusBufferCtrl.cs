@@ -467,18 +467,18 @@ namespace CANLink_Jaldetia {
             if(v == 1) {
                // 초기화
                for(int channel = 0; channel < ChannelCount; channel++) {
-                  target[channel].BusLoadRate = BusStatisticsModel.BusDatas_cal.GetAllRoad(mybaudrate[channel], source[channel].BitLengthTotalTx, source[channel].BitLengthTotalRx, source[channel].BitLengthTotalErr);
+                  target[channel].BusLoadRate = BusStatisticsModel.BusDatas_cal.GetAllLoad(mybaudrate[channel], source[channel].BitLengthTotalTx, source[channel].BitLengthTotalRx, source[channel].BitLengthTotalErr);
                }
                for(int mode = 0; mode < 4; mode++) {
                   for(int channel = 0; channel < ChannelCount; channel++) {
                      if(mode == 0) {
-                        target[channel].FrameTx = BusStatisticsModel.BusDatas_cal.GetRoad(mybaudrate[channel], source[channel].BitLengthTotalTx);
+                        target[channel].FrameTx = BusStatisticsModel.BusDatas_cal.GetLoad(mybaudrate[channel], source[channel].BitLengthTotalTx);
                      } else if(mode == 1) {
-                        target[channel].FrameRx = BusStatisticsModel.BusDatas_cal.GetRoad(mybaudrate[channel], source[channel].BitLengthTotalRx);
+                        target[channel].FrameRx = BusStatisticsModel.BusDatas_cal.GetLoad(mybaudrate[channel], source[channel].BitLengthTotalRx);
                      } else if(mode == 2) {
-                        target[channel].ErrorFrame = BusStatisticsModel.BusDatas_cal.GetRoad(mybaudrate[channel], source[channel].BitLengthTotalErr);
+                        target[channel].ErrorFrame = BusStatisticsModel.BusDatas_cal.GetLoad(mybaudrate[channel], source[channel].BitLengthTotalErr);
                      } else if(mode == 3) {
-                        target[channel].PeakLoad = BusStatisticsModel.BusDatas_cal.GetRoad(mybaudrate[channel], source[channel].BitLengthTotalPeak);
+                        target[channel].PeakLoad = BusStatisticsModel.BusDatas_cal.GetLoad(mybaudrate[channel], source[channel].BitLengthTotalPeak);
                      }
                   }
                }

@@ -96,15 +96,15 @@ namespace CANLink_Data.UI.Models
             /// Load of all TX, RX and error bits in percent of the bit rate (kbit/s).
             /// Example: 25000 bits at 500 kbit/s give 5.
             /// </summary>
-            public static double GetAllRoad(float baudrate, int bitsTx, int bitsRx, int bitsErr)
+            public static double GetAllLoad(float baudrate, int bitsTx, int bitsRx, int bitsErr)
             {
-                return GetRoad(baudrate, bitsTx + bitsRx + bitsErr);
+                return GetLoad(baudrate, bitsTx + bitsRx + bitsErr);
             }
 
             /// <summary>
             /// Load of the given bits in percent of the bit rate (kbit/s).
             /// </summary>
-            public static double GetRoad(float baudrate, int bits)
+            public static double GetLoad(float baudrate, int bits)
             {
                 return bits / (baudrate * 1000.0) * 100;
             }
