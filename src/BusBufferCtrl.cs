@@ -46,16 +46,15 @@ namespace CANLink_Jaldetia {
       }
 
       // 가상 BusLoad Buffer
-      public List<BusStatisticsModel.BusDatas> busData = new List<BusStatisticsModel.BusDatas>(Enumerable.Range(0, 32).Select(_ => new BusStatisticsModel.BusDatas())); //32channel
+      public List<BusStatisticsModel.BusDatas> busData = new List<BusStatisticsModel.BusDatas>(Enumerable.Range(0, define_value.Def_nChannel_Max).Select(_ => new BusStatisticsModel.BusDatas())); //32channel
 
       // BusLoad Buffer
       public BindingList<BusStatisticsModel> BusLoadList = new BindingList<BusStatisticsModel>();
 
       // 생성자
       public BusBufferCtrl() {
-         for(int i = 0; i < 32; i++) {
-            BusStatisticsModel _temp = new BusStatisticsModel();
-            BusLoadList.Add(_temp);
+         for(int i = 0; i < define_value.Def_nChannel_Max; i++) {
+            BusLoadList.Add(new BusStatisticsModel());
          }
 
          // A reset event replaces busData wholesale; callers holding the old list keep reading
@@ -248,17 +247,15 @@ namespace CANLink_Jaldetia {
          busData[can.Channel].ErrorMsgTotal++;
          busData[can.Channel].ErrorMsgAvr++;
          // Every error frame is charged a fixed 20 bits regardless of its real length.
-         busData[can.Channel].BitLengthTotalErr += 20;
+         busData[can.Channel].BitLengthTotalErr += define_value.ErrorFrameBitLength;
       }
 
       // BitLength(CAN only)
       private void BitLength_CAN(EventData ev, CanDataFrame can, out ushort crc, out int BitLength, int ext, byte[] in_frame, out int stuff, int nReal_DataLength) {
          int real_frame_len;
-         ushort private_crc;
 
          crc = Convert.ToUInt16(make_inframe(can.MsgId, can.DLC, can.Flags, can.Data, in_frame, ev));
-         private_crc = crc;
-         stuff = Check_Stuff_Frame(nReal_DataLength, can.Flags, in_frame, private_crc);
+         stuff = Check_Stuff_Frame(nReal_DataLength, can.Flags, in_frame, crc);
          // Example: a standard 8-byte frame gives 10+15+64+19+0+3 = 111 bits before stuffing;
          // extended adds 20, giving 131.
          real_frame_len = 10 + 15 + (nReal_DataLength * 8) + 19 + ext * 20 + 3;
@@ -273,14 +270,12 @@ namespace CANLink_Jaldetia {
 
       // BitLength(CAN FD only)
       private void BitLength_CANFD(EventData ev, CanDataFrame can, out ushort crc, out int BitLength, int ext, byte[] in_frame, out int stuff, int nReal_DataLength) {
-         float real_BitLength;
-
          crc = CanFD_CRC(ev, can, ext, in_frame, nReal_DataLength);
          stuff = Check_Stuff_Frame(nReal_DataLength, can.Flags, in_frame, crc);
 
          CANHardware CANHardware = CFGControl.Instance.HardwareCFG.CANHardwares[can.Channel];
 
-         float Baudrtae = CANHardware.Baudrate;
+         float Baudrate = CANHardware.Baudrate;
          float DataBaudrate = CANHardware.Datarate;
 
          // Arbitration-phase bits; these are always timed at the nominal bit rate.
@@ -291,13 +286,12 @@ namespace CANLink_Jaldetia {
          int FieldBitLength2 = ((nReal_DataLength > 16 ? 21 : 17) + (nReal_DataLength * 8 + 5) + stuff);
 
          if(can.Flags.HasFlag(CANFlags.BRS) != true) {
-            BitLength = (int)(FieldBitLength1 + FieldBitLength2);
+            BitLength = FieldBitLength1 + FieldBitLength2;
          } else {
             // With BRS the data phase runs faster, so its bits are scaled to nominal-rate bits.
             // Example: 500 kbit/s nominal, 2 Mbit/s data, 100 data-phase bits count as 25. A zero
             // data rate yields infinity.
-            real_BitLength = FieldBitLength1 + FieldBitLength2 * Baudrtae / DataBaudrate;
-            BitLength = (int)real_BitLength;
+            BitLength = (int)(FieldBitLength1 + FieldBitLength2 * Baudrate / DataBaudrate);
          }
          if(can.Direction == CANDirection.RX) {
             busData[can.Channel].BitLengthTotalRx += BitLength;
@@ -359,9 +353,9 @@ namespace CANLink_Jaldetia {
          for(j = 0; j < data_blk_size; ++j) {
             // Table-driven CRC over a 15-bit register: the top 7 bits combine with the next byte,
             // and the low 7 bits shift up by 8.
-            int i2 = ((crc_accum >> 7) ^ data_blk_ptr[j]) & 0xff;
+            int tableIndex = ((crc_accum >> 7) ^ data_blk_ptr[j]) & 0xff;
             crc_accum = (ushort)(crc_accum & 0x7F);
-            crc_accum = (ushort)((crc_accum << 8) ^ crc_table[i2]);
+            crc_accum = (ushort)((crc_accum << 8) ^ crc_table[tableIndex]);
          }
          return crc_accum;
       }
@@ -440,9 +434,8 @@ namespace CANLink_Jaldetia {
          List<BusStatisticsModel> target = new List<BusStatisticsModel>();
 
          //32채널로 표현
-         for(int i = 0; i < 32; i++) {
-            BusStatisticsModel _temp = new BusStatisticsModel();
-            target.Add(_temp);
+         for(int i = 0; i < define_value.Def_nChannel_Max; i++) {
+            target.Add(new BusStatisticsModel());
          }
 
          // 표시할 채널 수 검토
@@ -450,7 +443,7 @@ namespace CANLink_Jaldetia {
          int ChannelCount = Hardware.ChannelCount_CAN + Hardware.ChannelCount_CANFD;
 
          //채널별 보레이트
-         float[] mybaudrate = new float[32];
+         float[] mybaudrate = new float[define_value.Def_nChannel_Max];
          for(int i = 0; i < ChannelCount; i++) {
             mybaudrate[i] = Hardware.CANHardwares[i].Baudrate;
          }
@@ -621,7 +614,7 @@ namespace CANLink_Jaldetia {
 
       // 초기화
       public void BusReset() {
-         this.busData = new List<BusStatisticsModel.BusDatas>(Enumerable.Range(0, 32).Select(_ => new BusStatisticsModel.BusDatas()));
+         this.busData = new List<BusStatisticsModel.BusDatas>(Enumerable.Range(0, define_value.Def_nChannel_Max).Select(_ => new BusStatisticsModel.BusDatas()));
       }
 
       public BindingList<BusStatisticsModel> GetDataBuffer() {
