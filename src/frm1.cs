@@ -596,7 +596,7 @@ namespace CANLink_Jaldetia
             }
         }
 
-        private void SendCANMsg(object garbage, EventArgs e)
+        private void SendCANMsg(object sender, EventArgs e)
         {
             // Each tick fills 64 random bytes, the largest CAN FD payload, and reports them as a
             // received message numbered by sendCount.

@@ -48,7 +48,7 @@ namespace CANLink_Jaldetia
     internal delegate void EventHandler_Pause_Data();
 
     //Used to add item to the UI on the RXTX page
-    internal delegate void EventHandler_Receive_CAN_Message(int nTraceIdx, ulong timeStamp, byte chanelIndex, ulong id, byte dir, ushort flags, ushort dlc, byte[] data, int nDBIdx, CANDBTypeDefinition.DBType nDBType, CANDBMessage pMsg, int nCANMode, bool bBRS, bool bESI, ushort nErrorFrameType);
+    internal delegate void EventHandler_Receive_CAN_Message(int nTraceIdx, ulong timeStamp, byte channelIndex, ulong id, byte dir, ushort flags, ushort dlc, byte[] data, int nDBIdx, CANDBTypeDefinition.DBType nDBType, CANDBMessage pMsg, int nCANMode, bool bBRS, bool bESI, ushort nErrorFrameType);
 
     internal delegate void EventHandler_Remove_Data();
     internal delegate void EventHandler_Remove_Document_Icon(Document document);

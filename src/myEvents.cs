@@ -228,12 +228,12 @@ namespace CANLink_Jaldetia
         /// marshal to it themselves. The data array is passed on as the same reference, so a
         /// handler that keeps it sees any later changes the caller makes.
         /// </summary>
-        public static void Fire_Receive_Can_Message(int nTraceIdx, ulong timeStamp, byte chanelIndex, ulong id, byte dir,
+        public static void Fire_Receive_Can_Message(int nTraceIdx, ulong timeStamp, byte channelIndex, ulong id, byte dir,
                                                     ushort flags, ushort dlc, byte[] data, int nDBIdx,
                                                     HPT.Enums.CANDBTypeDefinition.DBType nDBType, HPT.CAN.CANDBMessage pMsg,
                                                     int nCANMode, bool bBRS, bool bESI, ushort nErrorFrameType)
         {
-            event_receive_can_message?.Invoke(nTraceIdx, timeStamp, chanelIndex, id, dir, flags, dlc, data, nDBIdx, nDBType, pMsg, nCANMode, bBRS, bESI, nErrorFrameType);
+            event_receive_can_message?.Invoke(nTraceIdx, timeStamp, channelIndex, id, dir, flags, dlc, data, nDBIdx, nDBType, pMsg, nCANMode, bBRS, bESI, nErrorFrameType);
         }
 
         /// <summary>

@@ -92,14 +92,14 @@ namespace CANLink_Jaldetia.Classes
             return HpDevice.Instance.Transmit(channel, id, data, canFd, canFd);
         }
 
-        private void Receive_Can_Message(int nTraceIdx, ulong timeStamp, byte chanelIndex, ulong id, byte dir, ushort flags, ushort dlc, byte[] data, int nDBIdx,
+        private void Receive_Can_Message(int nTraceIdx, ulong timeStamp, byte channelIndex, ulong id, byte dir, ushort flags, ushort dlc, byte[] data, int nDBIdx,
                                          CANDBTypeDefinition.DBType nDBType, CANDBMessage pMsg, int nCANMode, bool bBRS, bool bESI, ushort nErrorFrameType)
         {
             CanDataFrame frame = nCANMode == HWVariable_const.DEF_CANMODE_CANFD
                 ? new CanFdDataFrame() { Type = EventType.CAN_FD, BRS = bBRS, ESI = bESI }
                 : new CanDataFrame() { Type = EventType.CAN };
             frame.TimeStamp = timeStamp;
-            frame.Channel = chanelIndex;
+            frame.Channel = channelIndex;
             frame.MsgId = (int)id;
             frame.Direction = (CANDirection)dir;
             frame.Flags = (CANFlags)flags;
