@@ -35,7 +35,7 @@ namespace CANLink_Jaldetia
             }
             // Log_count only grows and is never reset, so once it passes 10 every new entry drops
             // the oldest one. Example: the 11th entry removes the 1st and leaves 10 in LogMsg.
-            if (Log_count > 10)
+            if (Log_count > define.MAX_MSG)
             {
                 LogMsg.RemoveAt(0);
             }
