@@ -42,20 +42,20 @@ namespace CANLink_Jaldetia.Classes
         /// </summary>
         public bool ExportLogFile(FileFormat format, string FilePath)
         {
-            bool flag = false;
+            bool ret = false;
             switch (format)
             {
                 case FileFormat.ASC:
-                    flag = this.ExportASCFile(FilePath);
+                    ret = this.ExportASCFile(FilePath);
                     break;
                 case FileFormat.BLF:
-                    flag = this.ExportBLFFile(FilePath);
+                    ret = this.ExportBLFFile(FilePath);
                     break;
                 default:
                     break;
             }
 
-            return flag;
+            return ret;
         }
 
         /// <summary>

@@ -57,8 +57,6 @@ namespace CANLink_Jaldetia.Dialogs
         {
             TreeList tl = sender as TreeList;
             DevExpress.XtraTreeList.TreeListHitInfo hitInfo = treeList1.CalcHitInfo(e.Location);
-           
-            tl.CalcHitInfo(tl.PointToClient(Control.MousePosition));
 
             if (hitInfo.Node != null)
             {
@@ -218,8 +216,7 @@ namespace CANLink_Jaldetia.Dialogs
                     new object[] { message.Name.ToString(), messageIDHex, messageTransmitter }
                     : new object[] { message.Name.ToString(), messageIDHex, messageTransmitter, message.Comment.ToString() };
 
-                TreeListNode selectedNode;
-                selectedNode = CreateAndTagNode(messageData, commonMessageNode, "CannotDoubleClick");
+                TreeListNode selectedNode = CreateAndTagNode(messageData, commonMessageNode, "CannotDoubleClick");
 
                 // 메시지 SignalNode
                 foreach (var signal in message.Signals)

@@ -23,9 +23,6 @@ namespace CANLink_Jaldetia.Classes.UI
         public static TraceMsgModel CreateTraceUIModel(EventData ev)
         {
             TraceMsgModel UItraceItem = null;
-            ulong timestamp;
-            timestamp = ev.TimeStamp;
-            UItraceItem = null;
             if (ev.Type == EventType.CAN)
             {
                 string name = "";
@@ -45,7 +42,7 @@ namespace CANLink_Jaldetia.Classes.UI
 
                 UItraceItem = new TraceMsgModel(
                     ev.TimeStamp,
-                    timestamp,
+                    ev.TimeStamp,
                     canmsg.Channel,
                     canmsg.MsgId,
                     name,
@@ -63,11 +60,7 @@ namespace CANLink_Jaldetia.Classes.UI
 
         public static List<TraceSigModel> CreateTraceSigUIModels(TraceMsgModel msg)
         {
-            var id = msg.MsgId;
-            var channel = msg.Channel;
-            var tag = msg.Tag;
-
-            // The list is returned empty; id, channel and tag are read but not used.
+            // The list is returned empty.
             List<TraceSigModel> sigUIModels = new List<TraceSigModel>();
 
             return sigUIModels;
